@@ -1,0 +1,29 @@
+namespace LCM4100
+{
+    /// <summary>
+    /// Plain string holder for controller and network fields. Nothing here validates or parses the
+    /// values.
+    /// </summary>
+    public class clsEntityLaserPara
+    {
+        public string MaincontrolPCBVersion { get; set; }
+
+        public string SYSType { get; set; }
+
+        public string MaincontrolPCBType { get; set; }
+
+        public string MaincontrolSoftVersion { get; set; }
+
+        public string LaserType { get; set; }
+
+        public string SN { get; set; }
+
+        public string Mac { get; set; }
+
+        public string IP { get; set; }
+
+        public string MASK { get; set; }
+
+        public string GATE { get; set; }
+    }
+}
