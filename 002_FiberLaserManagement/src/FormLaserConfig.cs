@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Net;
 using System.Threading;
 using System.Text.RegularExpressions;
+using Model;
 
 
 namespace FiberLaserManagement

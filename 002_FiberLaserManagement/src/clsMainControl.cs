@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Newtonsoft.Json;
 using System.IO;
+using Model;
 
 namespace FiberLaserManagement
 {

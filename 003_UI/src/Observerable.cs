@@ -1,4 +1,3 @@
-using DotNetBarUI;
 using System;
 using System.Collections.Generic;
 

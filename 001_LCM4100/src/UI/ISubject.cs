@@ -30,5 +30,13 @@ namespace UI
         void ShowWaterAlarm();
 
         void HideWaterAlarm();
+
+        void ShowCoolWater();
+
+        void HideCoolWater();
+
+        void ShowAntifreeze();
+
+        void HideAntifreeze();
     }
 }
