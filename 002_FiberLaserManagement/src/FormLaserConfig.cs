@@ -152,7 +152,9 @@ namespace FiberLaserManagement
                 int iGate3 = Convert.ToInt32(gateValue.ToString().Split('.')[2]);
                 int iGate4 = Convert.ToInt32(gateValue.ToString().Split('.')[3]);
 
-                // Sends the trimmed text as typed, not the normalised values above.
+                // Cleared before sending, as for SIP above, so an earlier success cannot end the
+                // wait below. Sends the trimmed text as typed, not the normalised values above.
+                clsMainControl.bSLPSuccess = false;
                 clsMainControl.SetNewLaserPara(tbIpAddress.Text.Trim(), tbSubnetmask.Text.Trim(), tbDefaultGate.Text.Trim());
                 for (int i = 0; i < 200; i++)
                 {

@@ -27,7 +27,7 @@ namespace FiberLaserManagement
                 broadcastManager.Start();
             }
             clsMainControl.SearchLaser();
-            Application.Run(new FormLaserConfig());
+            Application.Run(new FormMain());
             broadcastManager?.Stop();
             clsMainControl.CloseBroadcast();
         }

@@ -502,9 +502,9 @@ namespace FiberLaserManagement
             }
             else if (recStr.Contains("SIP"))//返回消息包含这个字符串表明返回信息是设置激光器配置表2的结果
             {
-                // Any reply containing "SIP" counts as success; the caller has to clear the flag
-                // before sending.
-                bSIPSuccess = true;
+                // Only "SIP SUCCESS" counts as success; the caller has to clear the flag before
+                // sending.
+                bSIPSuccess = recStr.Trim().ToUpper() == "SIP SUCCESS";
             }
         }
         /// <summary>
