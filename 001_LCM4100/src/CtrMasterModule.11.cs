@@ -4,11 +4,7 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using BinarySerialize;
 using DevComponents.DotNetBar;
-using LaserDllController;
 using log4net;
-using LSUtils;
-using M2Mqtt;
-using M2Mqtt.Messages;
 using Newtonsoft.Json;
 
 namespace LCM4100

@@ -4,8 +4,6 @@ using System.Timers;
 using System.Windows.Forms;
 using BinarySerialize;
 using DevComponents.DotNetBar;
-using ThoughtWorks.QRCode.Codec;
-using uPLibrary.Networking.M2Mqtt.Messages;
 using System.Net.NetworkInformation;
 using Newtonsoft.Json;
 using MessageBox = System.Windows.Forms.MessageBox;
@@ -14,7 +12,6 @@ using System.Diagnostics.Contracts;
 using System.Threading;
 using System.Management;
 using System.Collections.Concurrent;
-using uPLibrary.Networking.M2Mqtt;
 using Button = System.Windows.Forms.Button;
 using ComboBox = System.Windows.Forms.ComboBox;
 using ListBox = System.Windows.Forms.ListBox;
@@ -27,7 +24,6 @@ using Timer = System.Windows.Forms.Timer;
 using Spire.Xls;
 using System.Xml.XPath;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Metro;
 
 namespace LCM4100 {
     public partial class CtrMasterModule : UserControl {
@@ -47,40 +43,6 @@ namespace LCM4100 {
         System.Net.NetworkCredential credentials = new System.Net.NetworkCredential(clsMainControl.sFtpUserName, clsMainControl.sFtpPassword);
 
         List<struct_LaserParaConfig> laserParaConfigList = new List<struct_LaserParaConfig>();
-
-        protected struct struct_LaserParaConfig {
-            public int laserParaIndex;
-            public string PA_X_a0;
-            public string PA_X_a1;
-            public string PA_X_a2;
-            public string PA_X_a3;
-            public string PA_Y_a0;
-            public string PA_Y_a1;
-            public string PA_Y_a2;
-            public string PA_Y_a3;
-            public string PA_Width_a0;
-            public string PA_Width_a1;
-            public string PA_Width_a2;
-            public string PA_Width_a3;
-            public string PA_Height_a0;
-            public string PA_Height_a1;
-            public string PA_Height_a2;
-            public string PA_Height_a3;
-            public string OR_X;
-            public string OR_Y;
-            public string iLaser_PH_GM_PMD_TG;
-            public string iLaser_PH_GM_PMD_BG;
-
-            public uint setPowerPara;
-            public uint currentPara;
-
-            /// <summary>
-            /// This is the measured power for this step, in mW. It is kept next to setPowerPara and
-            /// currentPara so each step's reading stays with its parameter addresses.
-            /// </summary>
-            public double actualPower;                        // 实测功率数值，单位mw
-            public uint writeCurrentValue;
-        }
 
         public int iStepPowerCal = 0;
         public int iUpdateCoffWaitTime = 100;

@@ -7,8 +7,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Drawing;
 using Newtonsoft.Json.Linq;
-using M2Mqtt;
-using M2Mqtt.Messages;
 using System.Net.Sockets;
 
 namespace LCM4100

@@ -562,8 +562,8 @@ namespace LCM4100
             //读取激光器型号
             string sInstruction = "";
             sInstruction = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x3f, null, 0);
-            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sInstruction));
             clsMainControl.bRecReadLaserModel = false;
+            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sInstruction));
             for (int i = 0; i < 100; i++)
             {
                 if (clsMainControl.bRecReadLaserModel == true)
@@ -574,8 +574,8 @@ namespace LCM4100
                 Thread.Sleep(10);
             }
             sInstruction = clsMainControl.GetSendComm((ushort)clsMainControl.iCommAddress, 0x47, null, 0);
-            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sInstruction));
             clsMainControl.IsReadMachineCode = false;
+            clsMainControl.SendDataByClient(Encoding.UTF7.GetBytes(sInstruction));
             for (int i = 0; i < 100; i++)
             {
                 if (clsMainControl.IsReadMachineCode == true)

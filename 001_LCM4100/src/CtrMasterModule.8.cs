@@ -9,7 +9,7 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using Tools;
+using DLL;
 
 namespace LCM4100
 {
@@ -591,6 +591,10 @@ namespace LCM4100
                 {
                     try
                     {
+                        if (!Directory.Exists(sLaserParaDir))
+                        {
+                            Directory.CreateDirectory(sLaserParaDir);
+                        }
                         writer = new StreamWriter(localFileName, false);
 
                         for (int j = 0; j < clsMainControl.readParaList.Count(); j++)

@@ -6,6 +6,7 @@ using System.Net;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using DLL;
 
 namespace LCM4100
 {
@@ -197,6 +198,7 @@ namespace LCM4100
                 localFileStream.Flush();//将缓冲区的数据写入指定文件
                 localFileStream.Close();
                 responseStream.Close();
+                responseDownload.Close();
                 LogHelper.WriteInfoLog("参数配置文件下载成功");
             }
             catch (Exception ex)
@@ -250,6 +252,7 @@ namespace LCM4100
                                 bytes[2] = (byte)(Convert.ToInt32(para[1], 16) >> 8 & 0xff);
                                 bytes[3] = (byte)(Convert.ToInt32(para[1], 16) & 0xff);
                                 info.readByts = bytes;
+                                info.setByts = (byte[])bytes.Clone();
                                 // The top byte of the address is kept as the data type, e.g.
                                 // 0x12345678 gives 0x12.
                                 info.recReadDataType = (byte)(iAddress >> 24);

@@ -4,18 +4,11 @@ using System.Threading;
 using System.IO;
 using System.Net.NetworkInformation;
 using LCM4100.Properties;
-using LCM4100.Model;
 using DevComponents.DotNetBar;
 using log4net;
 using System.Management;
-using uPLibrary.Networking.M2Mqtt;
 using Newtonsoft.Json;
-using uPLibrary.Networking.M2Mqtt.Messages;
-using uPLibrary.Networking.M2Mqtt.Exceptions;
 using Spire.Xls;
-using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using static LCM4100.Module.Encrypt;
 
 
 namespace LCM4100

@@ -1,4 +1,5 @@
 using DevComponents.DotNetBar;
+using DLL;
 using LCM4100.Properties;
 using Newtonsoft.Json.Linq;
 using System;

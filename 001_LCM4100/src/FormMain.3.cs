@@ -28,10 +28,6 @@ namespace LCM4100
         private TextBox tbControlPulseWidth;
         private TextBox tbControlFrequency;
 
-        public PROGRAM_INFO selectedProgramInfo;
-
-        public int iSelectedOrderIndex;
-
 
         /// <summary>
         /// Reads the fault log in two stages: a first request with (0, 0) that only asks for the

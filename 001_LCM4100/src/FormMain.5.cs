@@ -10,6 +10,7 @@ using System.Text;
 using System.Windows.Forms;
 using BinarySerialize;
 using DevComponents.DotNetBar;
+using DLL;
 using LCM4100.Properties;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

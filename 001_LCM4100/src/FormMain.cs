@@ -1,5 +1,5 @@
 using DevComponents.DotNetBar;
-using LaserMeterFirmware;
+using DLL;
 using System.Windows.Forms;
 using System;
 using System.Drawing;
@@ -53,8 +53,8 @@ namespace LCM4100
         /// Both water warning forms are created with the main form and kept for its lifetime, one
         /// for the alert level and one for the alarm level.
         /// </summary>
-        FrmWaterWarn frmWaterWarnAlert = new FrmWaterWarn(TempType.WaterAlert);
-        FrmWaterWarn frmWaterWarnAlarm = new FrmWaterWarn(TempType.WaterAlarm);
+        FrmWaterWarn frmWaterWarnAlert = new FrmWaterWarn(FrmCoolWater.TempType.WaterAlert);
+        FrmWaterWarn frmWaterWarnAlarm = new FrmWaterWarn(FrmCoolWater.TempType.WaterAlarm);
         private System.ComponentModel.IContainer components = null;
         public FormMain()
         {
@@ -106,7 +106,7 @@ namespace LCM4100
             if (System.IO.File.Exists(Application.StartupPath + "\\logo.png"))
             {
                 // Image.FromFile keeps logo.png locked while the image is in use.
-                pbLogo.Image = Image.FromFile(Application.StartupPath + "\\logo.png");
+                pbLogo.Image = Image.FromFile(System.IO.Path.Combine(Application.StartupPath, "logo.png"));
 
                 lblTitle.Location = new Point(153, 5);
                 lblSoftType.Location = new Point(153, 30);
@@ -715,10 +715,9 @@ namespace LCM4100
 
         private void SetLinearEnable()
         {
-            // Linear correction is enabled only for a non-RF driver mode when bit 4 of D62 reports
-            // the G3 driver.
+            // Linear correction is enabled only when bit 4 of D62 reports the G3 driver.
             bool isCOLdriverG3 = clsMainControl.GetBitState(458881, 62, 4, false, true); // D62.4
-            if (clsMainControl.mode != DRIVER_MODE.RF && isCOLdriverG3)
+            if (isCOLdriverG3)
             {
                 myBtnLinear.Enabled = true;
                 lblTitleLinearCorrect.Enabled = true;

@@ -1,30 +1,5 @@
-using LCM4100.Facility;
-using LCM4100.Facility.SaveConfig;
-using LCM4100.WaterSystem.ChangeWater;
 
 namespace LCM4100 {
-    using LCM4100.DataManage;
-    using LCM4100.DataManage.FM2000;
-    using LCM4100.DataManage.HistoryFaultLog;
-    using LCM4100.DataManage.Interfaces;
-    using LCM4100.DataManage.Params;
-    using LCM4100.DataManage.Visa;
-    using LCM4100.Facility.LinearCorrect;
-    using LCM4100.Facility.MCU;
-    using LCM4100.Facility.PIController;
-    using LCM4100.Facility.SafetyInterlock;
-    using LCM4100.Facility.WaterRunLog;
-    using LCM4100.SCPI;
-    using LCM4100.SCPI.Cmd;
-    using LCM4100.SCPI.Modbus;
-    using LCM4100.SCPI.MqttV2;
-    using LCM4100.Service;
-    using LCM4100.SQL;
-    using LCM4100.SystemMonitor;
-    using LCM4100.UI;
-    using LCM4100.UI.ErrTip;
-    using LCM4100.UI.Meter;
-    using LCM4100.UI.Tips;
     using log4net;
     using System;
     using System.Collections.Generic;

@@ -3,17 +3,14 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using M2Mqtt;
 using System.Text;
-using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
 using Newtonsoft.Json;
-using M2Mqtt.Messages;
 using log4net;
 using System.Threading;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 using System.Management;
+using DLL;
 
 namespace LCM4100
 {
@@ -542,7 +539,7 @@ namespace LCM4100
                                     {
                                         FAULT_INFO _faultInfo = new FAULT_INFO();
                                         _faultInfo.datetime = "20" + datalist[22 + 64 * index].ToString().PadLeft(2, '0') + "-" + datalist[23 + 64 * index].ToString().PadLeft(2, '0') + "-" + datalist[24 + 64 * index].ToString().PadLeft(2, '0') + " " + datalist[25 + 64 * index].ToString().PadLeft(2, '0') + ":" + datalist[26 + 64 * index].ToString().PadLeft(2, '0') + ":" + datalist[27 + 64 * index].ToString().PadLeft(2, '0');
-                                        _faultInfo.faulttype = datalist[28 + 64 * index] * 255 + datalist[29 + 64 * index];
+                                        _faultInfo.faulttype = datalist[28 + 64 * index] * 256 + datalist[29 + 64 * index];
                                         byte[] infoBytes = new byte[56];
                                         for (int k = 0; k < 56; k++)
                                         {

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DLL;
+using Model;
 
 namespace LCM4100
 {
@@ -640,16 +642,16 @@ namespace LCM4100
                         for (int i = 0; i < clsSearchLaser.laserList.Count(); i++)
                         {
                             // Only the entry whose IP equals sLaserIP is used; if the laser at
-                            // that IP reports a type other than CS4100 or CS4100B, laserType keeps
+                            // that IP reports no type or one other than CS4100 or CS4100B, laserType keeps
                             // its earlier value.
                             if (clsSearchLaser.laserList[i].IP == sLaserIP)
                             {
                                 LASER_INFO valueInfo = clsSearchLaser.laserList[i];
-                                if (valueInfo.LaserType.ToUpper() == LASER_TYPE.CS4100.ToString())
+                                if (valueInfo.LaserType?.ToUpper() == LASER_TYPE.CS4100.ToString())
                                 {
                                     laserType = LASER_TYPE.CS4100;
                                 }
-                                else if (valueInfo.LaserType.ToUpper() == LASER_TYPE.CS4100B.ToString())
+                                else if (valueInfo.LaserType?.ToUpper() == LASER_TYPE.CS4100B.ToString())
                                 {
                                     laserType = LASER_TYPE.CS4100B;
                                 }

@@ -9,9 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using BinarySerialize;
-using ThoughtWorks;
 using DevComponents.DotNetBar;
-using DevComponents.UI.ContentManager;
 
 using log4net;
 using log4net.Appender;

@@ -9,10 +9,11 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using CommonTool;
 using System.Threading;
 using Newtonsoft.Json;
 using System.Xml;
+using DLL;
+using Model;
 
 namespace LCM4100
 {

@@ -85,6 +85,8 @@ namespace UI
                         clsSearchLaser.SearchLaser();
                         System.Threading.Thread.Sleep(1500);
                         clsSearchLaser.source.Cancel();
+                        // The round's sockets are closed too, so that its receive tasks, blocked in Receive, end.
+                        clsSearchLaser.ucRecList.ForEach(ucRec => ucRec.Close());
 
                         if (clsSearchLaser.laserList.Count() > 0)
                         {

@@ -11,6 +11,12 @@ namespace UI
 {
     public partial class CtrACDCModule : UserControl
     {
+        public CtrACDCModule()
+        {
+            InitializeComponent();
+            LoadLanguage();
+        }
+
         /// <summary>
         /// Each of the four modules uses the same layout, with every ID 256 higher than the module
         /// before it: AB line voltage is 434592, 434848, 435104 and 435360, and the status word is

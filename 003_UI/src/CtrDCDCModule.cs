@@ -11,6 +11,12 @@ namespace UI
 {
     public partial class CtrDCDCModule : UserControl
     {
+        public CtrDCDCModule()
+        {
+            InitializeComponent();
+            LoadLanguage();
+        }
+
         /// <summary>
         /// The four blocks are identical except for the ids. Module n uses the module 1 id plus
         /// 256*(n-1), e.g. input voltage 426404, 426660, 426916, 427172, and status word 491939,

@@ -1,4 +1,3 @@
-using DevComponents.DotNetBar.Rendering;
 using DLL;
 using Model;
 using System;

@@ -26,7 +26,6 @@ namespace UI
         /// </summary>
         public static System.IO.StreamWriter writer;
         public Thread powerCalThread;
-        private DateTime dtUserIDKeyDown;
 
         #region ------------third protocol relate method ---------------------------
         public int iStepPowerCal = 0;
@@ -124,14 +123,15 @@ namespace UI
         #region -------读取成功，参数显示-----------
         /// <summary>
         /// Fills the basic-tab fields when at least one entry in readParaResultList has result
-        /// "Success". The assignments do not depend on i, so three successful entries write the
-        /// same values three times. With no successful entry, every field keeps its earlier value.
+        /// MsgOK, the success CheckReadParaResult records. The assignments do not depend on i, so
+        /// three successful entries write the same values three times. With no successful entry,
+        /// every field keeps its earlier value.
         /// </summary>
         private void ShowReadSuccessResult()
         {
             for (int i = 0; i < clsMainControl.readParaResultList.Count(); i++)
             {
-                if (clsMainControl.readParaResultList[i].result == "Success")
+                if (clsMainControl.readParaResultList[i].result == RESULT_TYPE.MsgOK.ToString())
                 {
                     // Every value is read with the same second argument, 48, and shown as
                     // returned. A field whose value was not read may show "-", which is the text
