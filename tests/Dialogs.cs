@@ -50,6 +50,26 @@ namespace FiberLaser.Tests
             }
         }
 
+        /// <summary>Waits until the condition holds (it may read tables the program's threads change).</summary>
+        public static bool Until(Func<bool> condition, int timeoutMs = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
+            while (DateTime.Now < end)
+            {
+                try
+                {
+                    if (condition())
+                        return true;
+                }
+                catch (Exception)
+                {
+                    // tables shared with the program's threads
+                }
+                Thread.Sleep(20);
+            }
+            return false;
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];

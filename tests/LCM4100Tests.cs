@@ -62,28 +62,9 @@ namespace FiberLaser.Tests
         public LCM4100Tests(LCM4100Fixture fixture)
         {
             laser = fixture.Laser;
-            Assert.True(Until(() => clsMainControl.laserType == LASER_TYPE.CS4100 && clsMainControl.LASER_INFO.IP == Ip
+            Assert.True(Dialogs.Until(() => clsMainControl.laserType == LASER_TYPE.CS4100 && clsMainControl.LASER_INFO.IP == Ip
                                     && ((IPEndPoint)clsMainControl.udpClient.Client.RemoteEndPoint).Address.ToString() == Ip
                                     && clsMainControl.bCommState, 20000), "not connected to " + Ip);
-        }
-
-        internal static bool Until(Func<bool> condition, int timeoutMs = 5000)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);
-            while (DateTime.Now < end)
-            {
-                try
-                {
-                    if (condition())
-                        return true;
-                }
-                catch (Exception)
-                {
-                    // tables shared with the program's threads
-                }
-                Thread.Sleep(20);
-            }
-            return false;
         }
 
         /// <summary>A frame as the program sends one (UTF-7 hex text).</summary>
@@ -118,7 +99,7 @@ namespace FiberLaser.Tests
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
             clsMainControl.ShortMsgType = type;
             clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(type));
-            Until(() => clsMainControl.ShortMsgRecResult != SHORT_MSG_REC_RESULT.Wait, 3000);
+            Dialogs.Until(() => clsMainControl.ShortMsgRecResult != SHORT_MSG_REC_RESULT.Wait, 3000);
             return clsMainControl.ShortMsgRecResult == SHORT_MSG_REC_RESULT.Success;
         }
 
@@ -134,11 +115,11 @@ namespace FiberLaser.Tests
         {
             clsMainControl.sLaserIP = LCM4100Fixture.BoardIp;
             clsMainControl.laserType = LASER_TYPE.Unknow;
-            Assert.True(Until(() => clsMainControl.LASER_INFO.IP == LCM4100Fixture.BoardIp, 15000));
+            Assert.True(Dialogs.Until(() => clsMainControl.LASER_INFO.IP == LCM4100Fixture.BoardIp, 15000));
             Assert.Equal(LASER_TYPE.Unknow, clsMainControl.laserType);
 
             clsMainControl.sLaserIP = Ip;
-            Assert.True(Until(() => clsMainControl.laserType == LASER_TYPE.CS4100 && clsMainControl.LASER_INFO.IP == Ip, 15000));
+            Assert.True(Dialogs.Until(() => clsMainControl.laserType == LASER_TYPE.CS4100 && clsMainControl.LASER_INFO.IP == Ip, 15000));
             Assert.True(clsMainControl.readStateThread.IsAlive);
         }
 
@@ -146,7 +127,7 @@ namespace FiberLaser.Tests
         public void PollingFillsTheBufferThatTheGettersRead()
         {
             Assert.Equal("OK", laser.Control("setf " + Ip + " 063E00AD 31.25"));
-            Assert.True(Until(() => clsMainControl.GetParaValue(62, 0x0600AD) == "31.25"));
+            Assert.True(Dialogs.Until(() => clsMainControl.GetParaValue(62, 0x0600AD) == "31.25"));
             Assert.True(clsMainControl.GetBitState(0x070081, 62, 9, false, true));      // ready
             Assert.False(clsMainControl.GetBitState(0x070082, 62, 1, false, true));     // no lock alarm
         }
@@ -159,7 +140,7 @@ namespace FiberLaser.Tests
             clsMainControl.bReadParaResultSuccess = true;
             clsMainControl.ReadPara();
 
-            Assert.True(Until(clsMainControl.CheckReadParaResult));
+            Assert.True(Dialogs.Until(clsMainControl.CheckReadParaResult));
             Assert.True(clsMainControl.bReadParaResultSuccess);
             Assert.Equal(new[] { "-10", "1000" }, clsMainControl.readParaResultList.Select(r => r.value));
             Assert.All(clsMainControl.readParaResultList, r => Assert.Equal("Success", r.result));
@@ -169,7 +150,7 @@ namespace FiberLaser.Tests
         public void SetParaWritesTheChangedValueAndBit()
         {
             Assert.Equal("OK", laser.Control("set " + Ip + " 073E0105 00000001"));
-            Assert.True(Until(() => clsMainControl.GetBitState(0x070105, 62, 0, false, true)));
+            Assert.True(Dialogs.Until(() => clsMainControl.GetBitState(0x070105, 62, 0, false, true)));
             string word = (Convert.ToUInt32(laser.Control("get " + Ip + " 073E0105").Substring(3), 16) | 0x100).ToString("X8");   // bit 8 added to what was read
             Set(() =>
             {
@@ -177,7 +158,7 @@ namespace FiberLaser.Tests
                 clsMainControl.SetBitPara(true, 62, 0x070105, 8);
             });
             Assert.Equal(new[] { "20.50", "0x" + word }, clsMainControl.setParaDetailList.Select(d => d.newValue));
-            Assert.True(Until(clsMainControl.CheckSetParaResult));
+            Assert.True(Dialogs.Until(clsMainControl.CheckSetParaResult));
             Assert.True(clsMainControl.bSetParaResultSuccess);
             Assert.Equal("OK 41A40000", laser.Control("get " + Ip + " 063E001A"));
             Assert.Equal("OK " + word, laser.Control("get " + Ip + " 073E0105"));
@@ -193,7 +174,7 @@ namespace FiberLaser.Tests
                 clsMainControl.bSetParaPermission = true;
                 Set(() => clsMainControl.SetValuePara(99.5, 62, 0x06001C));
 
-                Assert.True(Until(() => !clsMainControl.bSetParaPermission));
+                Assert.True(Dialogs.Until(() => !clsMainControl.bSetParaPermission));
                 Assert.False(clsMainControl.CheckSetParaResult());
                 Assert.Equal(before, laser.Control("get " + Ip + " 063E001C"));
             }
@@ -212,7 +193,7 @@ namespace FiberLaser.Tests
             Assert.Equal(45.5f, clsMainControl.RecShortMsgPara.fCurrent);
 
             Assert.True(ShortMsg(SHORT_MSG_TYPE.EMON));
-            Assert.True(Until(() => clsMainControl.GetBitState(0x070081, 62, 15, false, true)));   // emission on
+            Assert.True(Dialogs.Until(() => clsMainControl.GetBitState(0x070081, 62, 15, false, true)));   // emission on
             Assert.True(ShortMsg(SHORT_MSG_TYPE.EMOFF));
         }
 
@@ -225,7 +206,7 @@ namespace FiberLaser.Tests
             clsMainControl.bRecReadLaserDate = false;
             clsMainControl.ReadInfo();
 
-            Assert.True(Until(() => clsMainControl.bRecReadLaserDate && clsMainControl.bRecReadLaserModel && clsMainControl.bRecReadMasterSN && clsMainControl.bRecReadSystemInfo));
+            Assert.True(Dialogs.Until(() => clsMainControl.bRecReadLaserDate && clsMainControl.bRecReadLaserModel && clsMainControl.bRecReadMasterSN && clsMainControl.bRecReadSystemInfo));
             Assert.Equal("CS4100", clsMainControl.sLaserModel);
             Assert.Equal("53494D343130300000000000", clsMainControl.sMasterSN);   // "SIM4100"
             Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), clsMainControl.sLaserDateTime);
@@ -237,13 +218,13 @@ namespace FiberLaser.Tests
         {
             clsMainControl.bReadFault = false;
             Send(0x71, clsMainControl.GetReadFaultByts(0, 0));
-            Assert.True(Until(() => clsMainControl.bReadFault));
+            Assert.True(Dialogs.Until(() => clsMainControl.bReadFault));
             Assert.Equal(7, clsMainControl.iFaultCount);
 
             clsMainControl.bReadFault = false;
             clsMainControl.faultList.Clear();
             Send(0x71, clsMainControl.GetReadFaultByts(5, 2));
-            Assert.True(Until(() => clsMainControl.bReadFault));
+            Assert.True(Dialogs.Until(() => clsMainControl.bReadFault));
             Assert.Equal(new[] { 105, 106 }, clsMainControl.faultList.Select(f => f.faulttype));
             Assert.Equal("急停按下", clsMainControl.faultList[0].faultinfo.TrimEnd('\0'));
             Assert.StartsWith(DateTime.Now.ToString("yyyy-MM-dd"), clsMainControl.faultList[1].datetime);
@@ -273,18 +254,18 @@ namespace FiberLaser.Tests
             };
             clsMainControl.bMasterRecSetProgram = false;
             Send(0x77, BE(3, orders.Length, 0, orders.Length).Concat(orders.SelectMany(o => clsMainControl.GetOrderByts(o))).ToArray());
-            Assert.True(Until(() => clsMainControl.bMasterRecSetProgram));
+            Assert.True(Dialogs.Until(() => clsMainControl.bMasterRecSetProgram));
 
             clsMainControl.InitProgramList();
             clsMainControl.bMasterRecReadProgramList = false;
             Send(0x75, new byte[0]);
-            Assert.True(Until(() => clsMainControl.bMasterRecReadProgramList));
+            Assert.True(Dialogs.Until(() => clsMainControl.bMasterRecReadProgramList));
             Assert.Equal(3, clsMainControl.programList[2].iOrderCount);
 
             clsMainControl.iMasterSelectedProgramID = 3;
             clsMainControl.bMasterRecReadProgram = false;
             Send(0x76, BE(3, 0, orders.Length));
-            Assert.True(Until(() => clsMainControl.bMasterRecReadProgram));
+            Assert.True(Dialogs.Until(() => clsMainControl.bMasterRecReadProgram));
             Assert.Equal(orders.Select((o, i) => new ORDER_INFO { orderType = o.orderType, iOrderID = i + 1, iPara1 = o.iPara1, iPara2 = o.iPara2 }),
                          clsMainControl.programList[2].orderList);
         }
@@ -295,7 +276,7 @@ namespace FiberLaser.Tests
             clsMainControl.bRecReadLockDate = false;
             clsMainControl.bRecReadLaserLockDate = false;
             clsMainControl.ReadLockDate();
-            Assert.True(Until(() => clsMainControl.bRecReadLockDate && clsMainControl.bRecReadLaserLockDate));
+            Assert.True(Dialogs.Until(() => clsMainControl.bRecReadLockDate && clsMainControl.bRecReadLaserLockDate));
             Assert.Equal(new[] { 2099, 12, 31 }, new[] { clsMainControl.iLockYear, clsMainControl.iLockMonth, clsMainControl.iLockDay });
             Assert.Equal(new[] { 2099, 12, 31 }, new[] { clsMainControl.iLaserLockYear, clsMainControl.iLaserLockMonth, clsMainControl.iLaserLockDay });
         }
@@ -308,7 +289,7 @@ namespace FiberLaser.Tests
             Assert.Equal("OK", laser.Control("lock " + Ip + " 2000-01-01"));
             try
             {
-                Assert.True(Until(() => clsMainControl.AlarmBuffer.ContainsKey(lockAlarm) && clsMainControl.AlarmBuffer.ContainsKey(timeLock)));
+                Assert.True(Dialogs.Until(() => clsMainControl.AlarmBuffer.ContainsKey(lockAlarm) && clsMainControl.AlarmBuffer.ContainsKey(timeLock)));
                 Assert.False(ShortMsg(SHORT_MSG_TYPE.EMON));
                 Assert.StartsWith("ERR", clsMainControl.sShortMsgErrCmd);
             }
@@ -316,7 +297,7 @@ namespace FiberLaser.Tests
             {
                 laser.Control("lock " + Ip + " 2099-12-31");
             }
-            Assert.True(Until(() => !clsMainControl.AlarmBuffer.ContainsKey(lockAlarm)));
+            Assert.True(Dialogs.Until(() => !clsMainControl.AlarmBuffer.ContainsKey(lockAlarm)));
         }
     }
 }

@@ -24,7 +24,7 @@ namespace FiberLaser.Tests
         public MasterModuleTests(LCM4100Fixture fixture)
         {
             laser = fixture.Laser;
-            Assert.True(LCM4100Tests.Until(() => clsMainControl.laserType == LASER_TYPE.CS4100 && clsMainControl.bCommState, 20000),
+            Assert.True(Dialogs.Until(() => clsMainControl.laserType == LASER_TYPE.CS4100 && clsMainControl.bCommState, 20000),
                 "not connected to " + Ip);
         }
 
@@ -47,7 +47,7 @@ namespace FiberLaser.Tests
                 });
                 process.ErrorDataReceived += (s, e) => { };
                 process.BeginErrorReadLine();
-                Assert.True(LCM4100Tests.Until(() => { using (new TcpClient("127.0.0.1", 21)) return true; }), "no FTP server");
+                Assert.True(Dialogs.Until(() => { using (new TcpClient("127.0.0.1", 21)) return true; }), "no FTP server");
             }
 
             public void Dispose()
@@ -162,7 +162,7 @@ namespace FiberLaser.Tests
                 Directory.Delete(localDir, true);
             Assert.StartsWith("OK", laser.Control("set " + Ip + " 043E0003 00000457"));
             Assert.StartsWith("OK", laser.Control("setf " + Ip + " 063E001A 12.5"));
-            Assert.True(LCM4100Tests.Until(() => clsMainControl.GetParaValue(62, 0x40003) == "1111"), "SN not polled");
+            Assert.True(Dialogs.Until(() => clsMainControl.GetParaValue(62, 0x40003) == "1111"), "SN not polled");
             using (FtpServer ftp = new FtpServer())
             {
                 Assert.Equal(new[] { clsMainControl.GetTitleName(TITLE_NAME.Msg_UploadSuccess) },

@@ -104,18 +104,8 @@ namespace FiberLaser.Tests
         public UITests(UIFixture fixture)
         {
             ui = fixture;
-            Assert.True(Until(() => CommonThread.isConnect && clsMainControl.laserType == LASER_TYPE.MP4000 && CommonThread.IP == Ip, 30000),
+            Assert.True(Dialogs.Until(() => CommonThread.isConnect && clsMainControl.laserType == LASER_TYPE.MP4000 && CommonThread.IP == Ip, 30000),
                 "not connected to " + Ip);
-        }
-
-        private static bool Until(Func<bool> condition, int timeoutMs = 5000)
-        {
-            for (DateTime end = DateTime.Now.AddMilliseconds(timeoutMs); DateTime.Now < end; Thread.Sleep(20))
-            {
-                if (condition())
-                    return true;
-            }
-            return false;
         }
 
         private string Control(string line)
@@ -129,7 +119,7 @@ namespace FiberLaser.Tests
             clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
             clsMainControl.ShortMsgType = type;
             UDPHelper.Send(UIHelper.GetShortMsgByts(type));
-            Until(() => clsMainControl.ShortMsgRecResult != SHORT_MSG_REC_RESULT.WAIT, 3000);
+            Dialogs.Until(() => clsMainControl.ShortMsgRecResult != SHORT_MSG_REC_RESULT.WAIT, 3000);
             return clsMainControl.ShortMsgRecResult;
         }
 
@@ -156,7 +146,7 @@ namespace FiberLaser.Tests
         {
             clsMainControl.ManualReadParaList = new List<byte[]> { DataHelper.GetSingleReadBuffer(48, controlID) };
             clsMainControl.ReadPara();
-            Assert.True(Until(() => UIHelper.CheckReadParaResult(), 3000));
+            Assert.True(Dialogs.Until(() => UIHelper.CheckReadParaResult(), 3000));
         }
 
         [Fact]
@@ -174,7 +164,7 @@ namespace FiberLaser.Tests
             Assert.Equal("OK", Control("set " + Ip + " 07300081 00000A04"));    // e-stop released, main power; not ready
             Assert.Equal("OK", Control("set " + Ip + " 07300080 00000080"));    // alarm word, interlocks open
 
-            Assert.True(Until(() => ui.Text("tbTemp") == "30.50" && ui.Text("tbHumidity") == "55.00" && ui.Text("tbDew") == "12.25"
+            Assert.True(Dialogs.Until(() => ui.Text("tbTemp") == "30.50" && ui.Text("tbHumidity") == "55.00" && ui.Text("tbDew") == "12.25"
                 && ui.Text("lblLaserTempValue") == "33.50" && ui.Text("lblPowerPercentVaule") == "45" && ui.Text("lblPowerValue") == "2.50"
                 && ui.Text("tbMcuVersion") == "4.09" && ui.Text("tbCpldVersion") == "1.3" && ui.Text("tbPowerOnTime") == "01:00:01"
                 && ui.Lamp("pbReady") == "grey" && ui.Lamp("pbPower") == "green" && ui.Lamp("pbInterlock1") == "grey"));
@@ -184,18 +174,18 @@ namespace FiberLaser.Tests
 
             Assert.Equal("OK", Control("set " + Ip + " 07300081 00080A04"));    // ready
             Assert.Equal("OK", Control("set " + Ip + " 07300080 00230000"));    // interlocks closed
-            Assert.True(Until(() => ui.Lamp("pbReady") == "green" && ui.Lamp("pbInterlock1") == "green"));
+            Assert.True(Dialogs.Until(() => ui.Lamp("pbReady") == "green" && ui.Lamp("pbInterlock1") == "green"));
         }
 
         [Fact]
         public void ConnectionIsLostWhenTheLaserStopsAndComesBackWithIt()
         {
             ui.Laser.Dispose();
-            Assert.True(Until(() => ui.Text("lblConnStateValue") == clsMainControl.GetTitleName(TITLE_NAME.DIS_CONNECT), 10000));
+            Assert.True(Dialogs.Until(() => ui.Text("lblConnStateValue") == clsMainControl.GetTitleName(TITLE_NAME.DIS_CONNECT), 10000));
             Assert.False(CommonThread.isConnect);
 
             ui.Laser = new LaserStandIn(UIFixture.Spec);
-            Assert.True(Until(() => ui.Text("lblConnStateValue") == clsMainControl.GetTitleName(TITLE_NAME.CONNECTED), 20000));
+            Assert.True(Dialogs.Until(() => ui.Text("lblConnStateValue") == clsMainControl.GetTitleName(TITLE_NAME.CONNECTED), 20000));
         }
 
         [Fact]
@@ -205,7 +195,7 @@ namespace FiberLaser.Tests
             clsMainControl.bReadParaResultSuccess = true;
             clsMainControl.InitReadAllPara();
             clsMainControl.ReadPara();
-            Assert.True(Until(() => UIHelper.CheckReadParaResult(), 3000));
+            Assert.True(Dialogs.Until(() => UIHelper.CheckReadParaResult(), 3000));
             Assert.True(clsMainControl.bReadParaResultSuccess);
             Assert.Equal(clsMainControl.ParamList.Count(p => p.bSave), clsMainControl.readParaResultList.Count);
             Assert.Equal("8.50", clsMainControl.readParaResultList.Single(r => r.controlID == 0x06300073).value);
@@ -273,7 +263,7 @@ namespace FiberLaser.Tests
             {
                 Assert.Equal(SHORT_MSG_REC_RESULT.FAIL, ShortMsg(SHORT_MSG_TYPE.ON));
                 Assert.NotEqual("", clsMainControl.sShortMsgErrCmd);
-                Assert.True(Until(() => UIHelper.GetBitState((int)eDiagnosticRegister.Alarm, 48, 20, false, true)
+                Assert.True(Dialogs.Until(() => UIHelper.GetBitState((int)eDiagnosticRegister.Alarm, 48, 20, false, true)
                     && UIHelper.GetBitState((int)eDiagnosticRegister.Alarm, 48, 22, false, true)));
             }
             finally
@@ -302,7 +292,7 @@ namespace FiberLaser.Tests
 
                 Assert.Empty(ui.ShowDialog(() => new FrmMode(), choose(1)));              // run: no password
                 Assert.Equal(MODE.RUNING, clsMainControl.mode);
-                Assert.True(Until(() => ui.Text("lblMode") == clsMainControl.GetTitleName(TITLE_NAME.RUNING)));
+                Assert.True(Dialogs.Until(() => ui.Text("lblMode") == clsMainControl.GetTitleName(TITLE_NAME.RUNING)));
             }
             finally
             {
