@@ -33,6 +33,8 @@ namespace LaserSim
         uint PowerOnTimeKey => Lcm4100 ? Key(4, 0x00A3) : Key(4, 0x009C);
         uint LaserOnTimeKey => Lcm4100 ? Key(4, 0x00A4) : Key(4, 0x009D);
         uint LockEnableKey => Key(7, 0x0105);
+        uint ElectricityKey => Key(6, 0x00B0);
+        uint WorkStateKey => Key(7, 0x0006);
 
         static uint F(float f)
         {
@@ -73,7 +75,10 @@ namespace LaserSim
                 store[Key(6, 0x0072)] = F(10.2f);
                 store[Key(4, 0x0087)] = 0x0000040A;                        // MCU 4.10, CPLD 1.2
                 store[Key(4, 0x0088)] = 0x00000102;
+                store[ElectricityKey] = F(1234.5f);                     // energy in all and today, kWh
+                store[ElectricityKey + 1] = F(5.5f);
             }
+            InitCorrectionTable();
             // The fault log the device holds (GB2312 texts, as the device stores them).
             string[] texts = { "激光器水流量报警", "光纤水流量报警", "温度1过高", "主电源异常", "光纤互锁报警", "急停按下", "从机通讯异常" };
             DateTime t = DateTime.Now.Date.AddHours(8);
@@ -84,9 +89,8 @@ namespace LaserSim
         /// <summary>Values that follow the emission settings: power %, output power, frequency, pulse width, duty.</summary>
         void UpdateDerived()
         {
-            bool emission = (store[StateKey] >> EmissionBit & 1) == 1 && !Locked;
             store[Key(0, 0x0086)] = (uint)(int)Math.Round(Num("RCS"));
-            store[PowerKey] = F(emission ? (float)(ReadValue(MaxPowerKey) * Num("RCS") / 100) : 0f);
+            FollowOutput();
             float duty = (float)(Num("RPW") * Num("RPRR") / 10);
             store[Lcm4100 ? Key(6, 0x00AA) : Key(6, 0x00A2)] = F((float)Num("RPRR"));
             store[Lcm4100 ? Key(6, 0x00AC) : Key(6, 0x00A3)] = F((float)Num("RPW"));
@@ -103,6 +107,8 @@ namespace LaserSim
         /// <summary>A stored value as a read answers it: past the lock date the lock bits are up and emission is off.</summary>
         public uint ReadValue(uint key)
         {
+            if (key == PowerKey)
+                FollowOutput();
             uint v;
             store.TryGetValue(key, out v);
             if (Locked)
@@ -194,7 +200,7 @@ namespace LaserSim
                     break;
                 case 0x32:
                 case 0x33:
-                    if (cmd == 0x32 && !Permission || LiftsLock(d))
+                    if (cmd == 0x32 && !Permission || Locked || LiftsLock(d))
                     {
                         chan = Refused;          // no permission, no data
                         r = new List<byte>();
@@ -202,6 +208,7 @@ namespace LaserSim
                     else
                     {
                         r = WriteParameters(d);
+                        FollowOutput();
                     }
                     break;
                 case 0x34:
@@ -252,6 +259,9 @@ namespace LaserSim
                 case 0x40:
                     if (Permission) model = text; else r = new List<byte> { Refused };
                     break;
+                case 0x41:
+                    r = IdentificationCode();
+                    break;
                 case 0x47:
                     r = Text(machineCode);
                     break;
@@ -299,6 +309,8 @@ namespace LaserSim
                 case 0x76:                       // 001: read program steps; 003: clear the fiber alarm
                     if (Lcm4100)
                         r = ReadProgram(d);
+                    else
+                        store[WorkStateKey] &= ~(1u << 6 | 1u << 14);   // the two bits its master page shows as 光纤破损
                     break;
                 case 0x77:
                     r = new List<byte> { WriteProgram(d) ? Ok : Refused };
@@ -318,6 +330,8 @@ namespace LaserSim
                 case 0x7E:                       // 001: electricity block; 003: clear electricity
                     if (Lcm4100)
                         r = Electricity(clock);
+                    else
+                        store[ElectricityKey] = store[ElectricityKey + 1] = F(0f);
                     break;
             }
             return BuildFrame(f[4], f[5], (byte)(cmd | 0x80), chan, r);
@@ -369,6 +383,22 @@ namespace LaserSim
             byte[] gb = Encoding.GetEncoding("gb2312").GetBytes(text);
             Array.Copy(gb, 0, rec, 8, Math.Min(56, gb.Length));
             return rec;
+        }
+
+        /// <summary>0x41: the identification code, 10 bytes: the 6 bytes of the MAC, then the last 4 characters of the SN.</summary>
+        List<byte> IdentificationCode()
+        {
+            List<byte> r = new List<byte>();
+            foreach (string part in Mac.Split(':', '-').Take(6))
+            {
+                byte b;
+                r.Add(byte.TryParse(part, System.Globalization.NumberStyles.HexNumber, Inv, out b) ? b : (byte)0);
+            }
+            while (r.Count < 6)
+                r.Add(0);
+            string sn = Sn.PadLeft(4, '0');
+            r.AddRange(Encoding.ASCII.GetBytes(sn.Substring(sn.Length - 4)));
+            return r;
         }
 
         /// <summary>0x71: start BE4, count BE4 → a page of the fault log (64-byte records).</summary>

@@ -52,7 +52,8 @@ namespace LaserSim
         readonly Dictionary<string, string> reads = new Dictionary<string, string>();
         readonly Dictionary<uint, uint> store = new Dictionary<uint, uint>();
 
-        /// <summary>A spec is "key=value,…": ip, type, pcb, mac, sn, lock (yyyy-MM-dd), password, pcbver, softver, sys.</summary>
+        /// <summary>A spec is "key=value,…": ip, type, pcb, mac, sn, lock (yyyy-MM-dd), password, pcbver, softver, sys,
+        /// dev (d0:d1:…:d10).</summary>
         public static Laser FromSpec(string spec)
         {
             Dictionary<string, string> v = new Dictionary<string, string>();
@@ -83,6 +84,12 @@ namespace LaserSim
             Sys = Get("sys", "LCM");
             if (v.ContainsKey("password"))                 // as the programs send it: hex digits, F in front, 8 bytes
                 password = Enumerable.Range(0, 8).Select(i => Convert.ToByte(v["password"].PadLeft(16, 'F').Substring(2 * i, 2), 16)).ToArray();
+            if (v.ContainsKey("dev"))
+            {
+                deviation = v["dev"].Split(':').Select(d => double.Parse(d, Inv)).ToArray();
+                if (deviation.Length != 11)
+                    throw new ArgumentException("dev needs 11 values d0:d1:…:d10");
+            }
             if (v.ContainsKey("lock"))
                 LockDate = DateTime.ParseExact(v["lock"], "yyyy-MM-dd", Inv);
             Lcm4100 = Type != null && (Type.ToUpper() == "CS4100" || Type.ToUpper() == "CS4100B");
