@@ -53,7 +53,8 @@ namespace FiberLaser.Tests
             string[] table = Enumerable.Range(1, 10).Select(k => Control("get " + Ip + " 003001" + k.ToString("X2"))).ToArray();
             Assert.NotEqual(Enumerable.Range(1, 10).Select(k => "OK " + (10 * k).ToString("X8")), table);
 
-            // Each level set again: the laser's reading comes to the level within the code's 0.3 % band.
+            // Each level set again: the laser's reading comes to the level within the band the calibration
+            // accepts (CtrMasterModule.5.cs: -0.5 % to +1.5 % of the maximum power).
             try
             {
                 for (int k = 1; k <= 10; k++)
@@ -65,8 +66,9 @@ namespace FiberLaser.Tests
                     if (k == 1)
                         Assert.Equal(SHORT_MSG_REC_RESULT.SUCCESS, ShortMsg(SHORT_MSG_TYPE.ON));
                     float target = clsMainControl.iMaxPower * k / 10f;
-                    Assert.True(Dialogs.Until(() => Math.Abs(float.Parse(UIHelper.GetParaValue((int)ePara.PulseModePowerLevel, 48)) - target)
-                        <= clsMainControl.iMaxPower * 0.003f, 3000), "level " + k + ": " + UIHelper.GetParaValue((int)ePara.PulseModePowerLevel, 48));
+                    Func<float> deviation = () => float.Parse(UIHelper.GetParaValue((int)ePara.PulseModePowerLevel, 48)) - target;
+                    Assert.True(Dialogs.Until(() => deviation() >= -clsMainControl.iMaxPower * 0.005f && deviation() <= clsMainControl.iMaxPower * 0.015f, 3000),
+                        "level " + k + ": " + UIHelper.GetParaValue((int)ePara.PulseModePowerLevel, 48));
                 }
             }
             finally

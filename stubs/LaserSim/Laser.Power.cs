@@ -11,7 +11,7 @@ namespace LaserSim
 {
     partial class Laser
     {
-        /// <summary>Time the power reading takes to reach a new output: less than the shortest wait (100 ms)
+        /// <summary>Time the power reading takes to reach a new output: no longer than the shortest wait (100 ms)
         /// the programs' calibration leaves between a change and the reading it judges.</summary>
         const double ReadingLagMs = 100;
 
