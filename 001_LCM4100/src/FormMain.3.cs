@@ -808,6 +808,23 @@ namespace LCM4100
 
         private void btnUpdate_STOP_Click(object sender, EventArgs e)
         {
+            if (selectedProgramInfo.iProgramID == 0)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_SelectProgram));
+            }
+            else if (iSelectedOrderIndex == -1)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Main_Msg_SelectUpdatePos));
+            }
+            else
+            {
+                ORDER_INFO orderInfo = new ORDER_INFO();
+                orderInfo.iOrderID = selectedProgramInfo.orderList.Count + 1;
+                orderInfo.orderType = ORDER_TYPE.ORDER_STOP;
+                selectedProgramInfo.orderList[iSelectedOrderIndex] = orderInfo;
+                ClearOrderPara();
+                UpdateOrderList();
+            }
         }
 
         /// <summary>
