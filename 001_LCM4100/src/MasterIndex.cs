@@ -75,8 +75,8 @@ namespace LCM4100
         A_Scattered_Light_Monitor7 = 0x0606AF,
         A_Scattered_Light_Monitor8 = 0x0607AF,
 
-        // 累计时间
-        A_PowerOn_Time = 0x0400A3,
-        A_Laser_On_Time = 0x0400A4
+        // 不可清除的开机、出光时间（系统参数页）
+        A_PowerOn_Time = 0x0402A3,
+        A_Laser_On_Time = 0x0402A4
     }
 }
