@@ -10,6 +10,8 @@ namespace LCM4100
         public CtrACDCModule()
         {
             InitializeComponent();
+            // 布局按 8×20 的字体尺寸设计（AutoScaleMode.Font）；Mono 以替代字体量出的尺寸缩放了它，这里还原（Windows 下比例为 1）
+            Scale(new SizeF(8F / AutoScaleDimensions.Width, 20F / AutoScaleDimensions.Height));
             LoadLanguage();
         }
 
