@@ -257,6 +257,7 @@ namespace LCM4100
             this.label186.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_LowAlertTime);
             this.lblTitleMOMonitorVoltage2.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_DetectVoltage1);
             this.lblTitlePowerV2.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_DetectVoltage2);
+            this.label152.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_CurrentV);
             this.label129.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_AutoConnect);
             this.label124.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_DCDCgivenvoltage1);
             this.label125.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_DCDCgivenvoltage2);
@@ -341,6 +342,12 @@ namespace LCM4100
             this.label206.Text = clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Title_PowerCorrectionCurrentPA);
             this.btnReadUserPara.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Read);
             this.btnSetUserPara.Text = clsMainControl.GetTitleName(TITLE_NAME.Main_Title_Set);
+            // 联机状态：总线模块1-4与串口总线的使能位（0x70101 位18-21、25）
+            this.label194.Text = clsMainControl.GetBitParaName(0x70101, (ushort) 0x3e, 0x12);
+            this.label196.Text = clsMainControl.GetBitParaName(0x70101, (ushort) 0x3e, 0x13);
+            this.label199.Text = clsMainControl.GetBitParaName(0x70101, (ushort) 0x3e, 0x14);
+            this.label198.Text = clsMainControl.GetBitParaName(0x70101, (ushort) 0x3e, 0x15);
+            this.label195.Text = clsMainControl.GetBitParaName(0x70101, (ushort) 0x3e, 0x19);
         }
 
         private void tbGuideLaserRatio_TextChanged(object sender, EventArgs e)

@@ -499,6 +499,7 @@ namespace LCM4100
             this.lblTitlePowerV2 = new System.Windows.Forms.Label();
             this.lblPowerMonitorVoltagePA = new System.Windows.Forms.Label();
             this.lblSetVoltage = new System.Windows.Forms.Label();
+            this.label152 = new System.Windows.Forms.Label();
             this.label124 = new System.Windows.Forms.Label();
             this.tbDCDCVoltageCoefficientMO = new System.Windows.Forms.TextBox();
             this.label125 = new System.Windows.Forms.Label();
@@ -763,6 +764,11 @@ namespace LCM4100
             this.tabItem_SystemPara = new DevComponents.DotNetBar.TabItem(this.components);
             this.tabControlPanel2 = new DevComponents.DotNetBar.TabControlPanel();
             this.myBtnFieldBus1 = new LCM4100.myButtonCheck();
+            this.label194 = new System.Windows.Forms.Label();
+            this.label196 = new System.Windows.Forms.Label();
+            this.label199 = new System.Windows.Forms.Label();
+            this.label198 = new System.Windows.Forms.Label();
+            this.label195 = new System.Windows.Forms.Label();
             this.myBtnFieldBus2 = new LCM4100.myButtonCheck();
             this.myBtnFieldBus3 = new LCM4100.myButtonCheck();
             this.myBtnFieldBus4 = new LCM4100.myButtonCheck();
@@ -4779,6 +4785,7 @@ namespace LCM4100
             this.tabCtr__Correction.Controls.Add(this.lblTitlePowerV2);
             this.tabCtr__Correction.Controls.Add(this.lblPowerMonitorVoltagePA);
             this.tabCtr__Correction.Controls.Add(this.lblSetVoltage);
+            this.tabCtr__Correction.Controls.Add(this.label152);
             this.tabCtr__Correction.Controls.Add(this.label124);
             this.tabCtr__Correction.Controls.Add(this.tbDCDCVoltageCoefficientMO);
             this.tabCtr__Correction.Controls.Add(this.label125);
@@ -5590,6 +5597,14 @@ namespace LCM4100
             this.lblSetVoltage.Size = new System.Drawing.Size(100, 22);
             this.lblSetVoltage.TabIndex = 102;
             this.lblSetVoltage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // label152
+            // 
+            this.label152.Location = new System.Drawing.Point(660, 122);
+            this.label152.Name = "label152";
+            this.label152.Size = new System.Drawing.Size(185, 22);
+            this.label152.TabIndex = 102;
+            this.label152.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // label124
             // 
@@ -7973,6 +7988,11 @@ namespace LCM4100
             this.tabControlPanel2.Controls.Add(this.myBtnFieldBus3);
             this.tabControlPanel2.Controls.Add(this.myBtnFieldBus4);
             this.tabControlPanel2.Controls.Add(this.myBtnSerialPortFieldBus);
+            this.tabControlPanel2.Controls.Add(this.label194);
+            this.tabControlPanel2.Controls.Add(this.label196);
+            this.tabControlPanel2.Controls.Add(this.label199);
+            this.tabControlPanel2.Controls.Add(this.label198);
+            this.tabControlPanel2.Controls.Add(this.label195);
             this.tabControlPanel2.Controls.Add(this.btnReadOnlineState);
             this.tabControlPanel2.Controls.Add(this.btnSetOnlineState);
             this.tabControlPanel2.AutoScroll = true;
@@ -7991,47 +8011,87 @@ namespace LCM4100
             // 
             // myBtnFieldBus1
             // 
-            this.myBtnFieldBus1.Location = new System.Drawing.Point(12, 14);
+            this.myBtnFieldBus1.Location = new System.Drawing.Point(150, 14);
             this.myBtnFieldBus1.Name = "myBtnFieldBus1";
             this.myBtnFieldBus1.Size = new System.Drawing.Size(60, 22);
             this.myBtnFieldBus1.TabIndex = 0;
             this.myBtnFieldBus1.Click += new System.EventHandler(this.myBtn_Click);
             // 
+            // label194
+            // 
+            this.label194.Location = new System.Drawing.Point(12, 14);
+            this.label194.Name = "label194";
+            this.label194.Size = new System.Drawing.Size(130, 22);
+            this.label194.TabIndex = 7;
+            this.label194.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
             // myBtnFieldBus2
             // 
-            this.myBtnFieldBus2.Location = new System.Drawing.Point(92, 14);
+            this.myBtnFieldBus2.Location = new System.Drawing.Point(150, 44);
             this.myBtnFieldBus2.Name = "myBtnFieldBus2";
             this.myBtnFieldBus2.Size = new System.Drawing.Size(60, 22);
             this.myBtnFieldBus2.TabIndex = 1;
             this.myBtnFieldBus2.Click += new System.EventHandler(this.myBtn_Click);
             // 
+            // label196
+            // 
+            this.label196.Location = new System.Drawing.Point(12, 44);
+            this.label196.Name = "label196";
+            this.label196.Size = new System.Drawing.Size(130, 22);
+            this.label196.TabIndex = 8;
+            this.label196.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
             // myBtnFieldBus3
             // 
-            this.myBtnFieldBus3.Location = new System.Drawing.Point(172, 14);
+            this.myBtnFieldBus3.Location = new System.Drawing.Point(150, 74);
             this.myBtnFieldBus3.Name = "myBtnFieldBus3";
             this.myBtnFieldBus3.Size = new System.Drawing.Size(60, 22);
             this.myBtnFieldBus3.TabIndex = 2;
             this.myBtnFieldBus3.Click += new System.EventHandler(this.myBtn_Click);
             // 
+            // label199
+            // 
+            this.label199.Location = new System.Drawing.Point(12, 74);
+            this.label199.Name = "label199";
+            this.label199.Size = new System.Drawing.Size(130, 22);
+            this.label199.TabIndex = 9;
+            this.label199.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
             // myBtnFieldBus4
             // 
-            this.myBtnFieldBus4.Location = new System.Drawing.Point(252, 14);
+            this.myBtnFieldBus4.Location = new System.Drawing.Point(150, 104);
             this.myBtnFieldBus4.Name = "myBtnFieldBus4";
             this.myBtnFieldBus4.Size = new System.Drawing.Size(60, 22);
             this.myBtnFieldBus4.TabIndex = 3;
             this.myBtnFieldBus4.Click += new System.EventHandler(this.myBtn_Click);
             // 
+            // label198
+            // 
+            this.label198.Location = new System.Drawing.Point(12, 104);
+            this.label198.Name = "label198";
+            this.label198.Size = new System.Drawing.Size(130, 22);
+            this.label198.TabIndex = 10;
+            this.label198.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
             // myBtnSerialPortFieldBus
             // 
-            this.myBtnSerialPortFieldBus.Location = new System.Drawing.Point(332, 14);
+            this.myBtnSerialPortFieldBus.Location = new System.Drawing.Point(150, 134);
             this.myBtnSerialPortFieldBus.Name = "myBtnSerialPortFieldBus";
             this.myBtnSerialPortFieldBus.Size = new System.Drawing.Size(60, 22);
             this.myBtnSerialPortFieldBus.TabIndex = 4;
             this.myBtnSerialPortFieldBus.Click += new System.EventHandler(this.myBtn_Click);
             // 
+            // label195
+            // 
+            this.label195.Location = new System.Drawing.Point(12, 134);
+            this.label195.Name = "label195";
+            this.label195.Size = new System.Drawing.Size(130, 22);
+            this.label195.TabIndex = 11;
+            this.label195.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
             // btnReadOnlineState
             // 
-            this.btnReadOnlineState.Location = new System.Drawing.Point(12, 52);
+            this.btnReadOnlineState.Location = new System.Drawing.Point(12, 172);
             this.btnReadOnlineState.Name = "btnReadOnlineState";
             this.btnReadOnlineState.Size = new System.Drawing.Size(90, 28);
             this.btnReadOnlineState.TabIndex = 5;
@@ -8041,7 +8101,7 @@ namespace LCM4100
             // 
             // btnSetOnlineState
             // 
-            this.btnSetOnlineState.Location = new System.Drawing.Point(112, 52);
+            this.btnSetOnlineState.Location = new System.Drawing.Point(112, 172);
             this.btnSetOnlineState.Name = "btnSetOnlineState";
             this.btnSetOnlineState.Size = new System.Drawing.Size(90, 28);
             this.btnSetOnlineState.TabIndex = 6;

@@ -280,7 +280,7 @@ namespace LCM4100
     /// </summary>
     public enum QD_MONITOR_ID
     {
-        QDDetectEnable = 0x070005,
+        DetectEnable = 0x070005,
         QDInfraredLight = 0x0600A0,
         QDVisibleLight = 0x0600A1,
         QDTemperature = 0x0600A2,

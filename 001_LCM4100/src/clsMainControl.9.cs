@@ -107,7 +107,6 @@ namespace LCM4100
             { "State", new string[] { "状态{0}", "State{0}" } },
             { "Alarm", new string[] { "报警{0}", "Alarm{0}" } },
             { "Alert", new string[] { "预警{0}", "Alert{0}" } },
-            { "QDDetectEnable", new string[] { "QD检测使能{0}", "QD detect enable{0}" } },
             { "QDInfraredLight", new string[] { "红外光电压[V]{0}", "Infrared light[V]{0}" } },
             { "QDVisibleLight", new string[] { "可见光电压[V]{0}", "Visible light[V]{0}" } },
             { "QDTemperature", new string[] { "QD温度[℃]{0}", "QD temperature[℃]{0}" } },
