@@ -1,4 +1,4 @@
-using Model;
+using System.Configuration;
 
 namespace UI
 {
@@ -15,9 +15,11 @@ namespace UI
 
         protected override void LoadLanguage()
         {
-            // 按钮文字由基类设置
-            base.LoadLanguage();
-            bool chinese = clsMainControl.language == LANGUAGE.CHINSE;
+            // LCM399 和 LCM4100 两个程序都打开本窗体：语言取打开它的程序配置中的 Language 项
+            // （两个程序启动时都从这一项读取语言，切换语言时都写回这一项；EN 为英文，其余为中文）
+            KeyValueConfigurationElement setting = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings["Language"];
+            bool chinese = setting == null || setting.Value != "EN";
+            btnOK.Text = chinese ? "确定" : "OK";
             this.Text = chinese ? "冷却水更换提醒" : "Cooling water replacement";
             switch (tempType)
             {
