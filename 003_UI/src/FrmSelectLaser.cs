@@ -1,17 +1,20 @@
+using DLL;
 using Model;
 using System;
 using System.Collections.Generic;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 
 namespace UI
 {
     /// <summary>
-    /// 选择激光器：LCM399的型号（决定主界面显示哪些页面），以及网络中搜索到的激光器（连接它的IP）
+    /// 选择激光器：型号（决定主界面显示哪些页面、主控模块页面显示哪些参数），以及网络中搜索到的激光器（连接它的IP）
     /// </summary>
     public partial class FrmSelectLaser : Form
     {
-        private static readonly LASER_TYPE[] laserTypes = { LASER_TYPE.LCM399, LASER_TYPE.LCM399B, LASER_TYPE.LCM399SL, LASER_TYPE.LCM399C };
+        private static readonly LASER_TYPE[] laserTypes = { LASER_TYPE.LCM399, LASER_TYPE.LCM399B, LASER_TYPE.LCM399SL, LASER_TYPE.LCM399C,
+            LASER_TYPE.TRIPLE_X_532, LASER_TYPE.ZHANFFRQDIODELASER, LASER_TYPE.nLIGHTDIODE, LASER_TYPE.nLIGHTDIODE3, LASER_TYPE.REDHEATINGLASER_APC };
 
         public FrmSelectLaser()
         {
@@ -84,11 +87,12 @@ namespace UI
                 clsMainControl.LASER_INFO = laserInfo;
                 if (laserInfo.IP != CommonThread.IP)
                 {
-                    //换了激光器：保存IP，发送线程随即按新IP重新连接
+                    //换了激光器：保存IP，立即连到新IP（旧连接关闭，旧激光器的应答不再收到）
                     CommonThread.IP = laserInfo.IP;
                     clsMainControl.SaveIniPara("LaserIP", laserInfo.IP);
-                    CommonThread.isConnect = false;
-                    CommonThread.dtLastReConnectTime = DateTime.MinValue;
+                    UdpClient oldClient = UDPHelper.udpClient;
+                    new CommonThread().InitComm(laserInfo.IP);
+                    oldClient?.Close();
                 }
             }
             this.DialogResult = DialogResult.OK;
