@@ -302,6 +302,7 @@ namespace UI
             this.tbEmissionOnSeconds = new System.Windows.Forms.TextBox();
             this.btnReadTime = new System.Windows.Forms.Button();
             this.btnResetLaserUseTime = new System.Windows.Forms.Button();
+            this.btnSetLaserUseTime = new System.Windows.Forms.Button();
             this.gbPower = new System.Windows.Forms.GroupBox();
             this.label53 = new System.Windows.Forms.Label();
             this.tbAccumulateEle = new System.Windows.Forms.TextBox();
@@ -3262,6 +3263,7 @@ namespace UI
             this.gbLaserUseTime.Controls.Add(this.tbEmissionOnSeconds);
             this.gbLaserUseTime.Controls.Add(this.btnReadTime);
             this.gbLaserUseTime.Controls.Add(this.btnResetLaserUseTime);
+            this.gbLaserUseTime.Controls.Add(this.btnSetLaserUseTime);
             this.gbLaserUseTime.Location = new System.Drawing.Point(340, 296);
             this.gbLaserUseTime.Name = "gbLaserUseTime";
             this.gbLaserUseTime.Size = new System.Drawing.Size(324, 124);
@@ -3385,6 +3387,16 @@ namespace UI
             this.btnResetLaserUseTime.TabIndex = 13;
             this.btnResetLaserUseTime.UseVisualStyleBackColor = true;
             this.btnResetLaserUseTime.Click += new System.EventHandler(this.btnResetLaserUseTime_Click);
+            // 
+            // btnSetLaserUseTime
+            // 
+            this.btnSetLaserUseTime.Location = new System.Drawing.Point(14, 88);
+            this.btnSetLaserUseTime.Name = "btnSetLaserUseTime";
+            this.btnSetLaserUseTime.Size = new System.Drawing.Size(95, 30);
+            this.btnSetLaserUseTime.TabIndex = 14;
+            this.btnSetLaserUseTime.Text = "设置";
+            this.btnSetLaserUseTime.UseVisualStyleBackColor = true;
+            this.btnSetLaserUseTime.Click += new System.EventHandler(this.btnSetLaserUseTime_Click);
             // 
             // gbPower
             // 
@@ -3672,5 +3684,7 @@ namespace UI
         }
 
         #endregion
+
+        private System.Windows.Forms.Button btnSetLaserUseTime;
     }
 }
