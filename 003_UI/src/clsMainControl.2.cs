@@ -192,18 +192,18 @@ namespace UI
         #region 自动读取
         /// <summary>
         /// 各页面自动读取的参数组（发送定时器只读当前页面的一组，每组不超过iMaxDataSize个，一帧读完）。
-        /// 每组都先读主控的状态字，换到哪个页面主界面的灯、告警和水冷提示都在刷新
+        /// 每组都先读主控的状态字和窗口顶部的数值，换到哪个页面主界面的灯、告警、水冷提示和功率、温度都在刷新
         /// </summary>
         public static void InitReadConstStateList()
         {
             autoReadParaList = new List<struct_AutoReadPara>();
 
             //控制与日志页面：主界面显示的状态与数值
-            AddAutoReadGroup(AUTO_READ_TYPE.NONE, 48, 0x070006, 0x040016, 0x000086, 0x060017, 0x0600AD, 0x0600A1, 0x0600A2, 0x0600A3, 0x0600A4,
+            AddAutoReadGroup(AUTO_READ_TYPE.NONE, 48, 0x070006, 0x0600A1, 0x0600A2, 0x0600A3, 0x0600A4,
                 0x0600AE, 0x060070, 0x060071, 0x060072, 0x04009C, 0x04009D, 0x040087, 0x040088);
 
             //主控模块
-            AddAutoReadGroup(AUTO_READ_TYPE.READ_MASTER, 48, 0x070006, 0x040016, 0x000086, 0x060017, 0x04009C, 0x04009D, 0x04009E, 0x04009F,
+            AddAutoReadGroup(AUTO_READ_TYPE.READ_MASTER, 48, 0x070006, 0x04009C, 0x04009D,
                 0x06001A, 0x06001B, 0x060015, 0x060020, 0x060021, 0x060022, 0x060023, 0x060030, 0x060090, 0x060091, 0x060092, 0x060093,
                 0x0600A0, 0x0600A5, 0x040087, 0x040088);
 
@@ -232,14 +232,14 @@ namespace UI
         }
 
         /// <summary>
-        /// 新建一组（先放主控的报警、警告和水冷状态字），再加上moduleID的这些参数
+        /// 新建一组（先放主控的报警、警告和水冷状态字，以及窗口顶部的温度、功率百分比、功率和最大功率），再加上moduleID的这些参数
         /// </summary>
         private static struct_AutoReadPara AddAutoReadGroup(AUTO_READ_TYPE type, int moduleID, params int[] controlIDs)
         {
             struct_AutoReadPara group = new struct_AutoReadPara();
             group.autoReadType = type;
             group.paraList = new List<byte[]>();
-            foreach (int controlID in new int[] { (int)eDiagnosticRegister.Warning, (int)eDiagnosticRegister.Alarm, 0x070085 })
+            foreach (int controlID in new int[] { (int)eDiagnosticRegister.Warning, (int)eDiagnosticRegister.Alarm, 0x070085, 0x0600AD, 0x000086, 0x060017, 0x040016 })
             {
                 group.paraList.Add(DataHelper.GetSingleReadBuffer(48, controlID));
             }
