@@ -185,7 +185,7 @@ namespace Model
     }
 
     /// <summary>
-    /// 主控模块（48）参数的controlID
+    /// 主控模块（48）参数的controlID。只作标题的成员（GetParaName），值是主控模块页面上它旁边那个框的参数
     /// </summary>
     public enum ePara
     {
@@ -195,24 +195,27 @@ namespace Model
         TemperatureParam = 0x070006,
         LaserPower = 0x040016,
         DewLimit = 0x060073,
-        RelativeHumidity = 0x060071,
-        DewPointTemperature = 0x060072,
+        /// <summary>
+        /// 基本参数页右栏（工作状态字各位）的标题
+        /// </summary>
+        RelativeHumidity = 0x070006,
+        DewPointTemperature = 0x06000E,
         /// <summary>
         /// 实时输出功率[W]
         /// </summary>
         PulseModePowerLevel = 0x060017,
         AccumulateElectricity = 0x0600B0,
         TodayElectricity = 0x0600B1,
-        Temperature = 0x0600AD,
-        AmbientTemperature = 0x060070,
-        HeatsinkTemperature = 0x0600A0,
-        InputVoltage = 0x0600A5,
-        InputCurrent = 0x0600A6,
-        PowerOnTime = 0x04009E,
-        LaserOnTime = 0x04009F,
+        Temperature = 0x06000D,
+        AmbientTemperature = 0x000004,
+        HeatsinkTemperature = 0x06001B,
+        InputVoltage = 0x00000B,
+        InputCurrent = 0x060007,
+        PowerOnTime = 0x00000C,
+        LaserOnTime = 0x000001,
         RFPowerLimit = 0x060074,
-        RFMinGap = 0x060075,
-        RFMaxGap = 0x060076,
+        RFMinGap = 0x060032,
+        RFMaxGap = 0x060033,
     }
 
     /// <summary>
