@@ -96,7 +96,7 @@ namespace FiberLaser.Tests
         }
     }
 
-    public class UITests : IClassFixture<UIFixture>
+    public partial class UITests : IClassFixture<UIFixture>
     {
         private const string Ip = UIFixture.Ip;
         private readonly UIFixture ui;
