@@ -7,7 +7,9 @@ using LCM4100.Properties;
 using DevComponents.DotNetBar;
 using log4net;
 using System.Management;
+using uPLibrary.Networking.M2Mqtt;
 using Newtonsoft.Json;
+using uPLibrary.Networking.M2Mqtt.Messages;
 using Spire.Xls;
 
 

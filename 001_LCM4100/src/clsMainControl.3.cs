@@ -168,6 +168,15 @@ namespace LCM4100
             {
 
             }
+            // MQTT 收到的激光器数据：服务端交给 ReadData 显示，客户端经 UDP 发给激光器
+            mqttHelpler.MessageReceived = msg =>
+            {
+                byte[] byts = Encoding.Default.GetBytes(msg);
+                if (mqttHelpler.IsServer())
+                    ReadData(byts);
+                else
+                    SendDataByClient(byts);
+            };
 
             udpRecThread = new Thread(new ThreadStart(UdpRecWorkThread));
             udpRecThread.IsBackground = true;

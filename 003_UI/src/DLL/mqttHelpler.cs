@@ -1,11 +1,14 @@
 using System;
+using System.Configuration;
 using System.Text;
+using uPLibrary.Networking.M2Mqtt;
+using uPLibrary.Networking.M2Mqtt.Messages;
 
 namespace DLL
 {
     /// <summary>
     /// MQTT远程控制：服务端（远程控制端）与客户端（本地激光器）通过基础主题配对，
-    /// 一方发布的主题是另一方订阅的主题。没有配置代理服务器时不连接，Publish不发送。
+    /// 一方发布的主题是另一方订阅的主题。代理服务器地址取自程序 .exe.config 的 MqttServerIP，未连接时Publish不发送。
     /// </summary>
     public static class mqttHelpler
     {
@@ -14,8 +17,13 @@ namespace DLL
         /// </summary>
         public static bool remotelock = false;
 
+        /// <summary>
+        /// 收到的其他消息（REMOTE-LOCK/REMOTE-UNLOCK以外）交给程序登记的处理
+        /// </summary>
+        public static Action<string> MessageReceived;
+
         private static bool isServer = false;
-        private static bool isConnected = false;
+        private static MqttClient client;
         private static string baseTitle = null;
         private static readonly Random random = new Random();
 
@@ -23,19 +31,36 @@ namespace DLL
 
         public static void SetServer(bool server) { isServer = server; }
 
-        public static bool IsConnected() { return isConnected; }
+        public static bool IsConnected() { return client != null && client.IsConnected; }
 
         /// <summary>
-        /// 连接代理服务器；没有代理服务器地址时保持未连接
+        /// 连接代理服务器（MqttServerIP）；连不上时抛出异常，代理服务器拒绝时保持未连接
         /// </summary>
         public static void Connect()
         {
-            isConnected = false;
+            client = new MqttClient(ConfigurationManager.AppSettings["MqttServerIP"]);
+            client.MqttMsgPublishReceived += Client_MqttMsgPublishReceived;
+            client.Connect(Guid.NewGuid().ToString("N"));
         }
 
         public static void Disconnect()
         {
-            isConnected = false;
+            if (IsConnected())
+                client.Disconnect();
+        }
+
+        /// <summary>
+        /// REMOTE-LOCK/REMOTE-UNLOCK 设置/清除远程锁定，其他消息交给 MessageReceived
+        /// </summary>
+        private static void Client_MqttMsgPublishReceived(object sender, MqttMsgPublishEventArgs e)
+        {
+            string msg = Encoding.Default.GetString(e.Message);
+            if (msg == "REMOTE-LOCK")
+                remotelock = true;
+            else if (msg == "REMOTE-UNLOCK")
+                remotelock = false;
+            else if (MessageReceived != null)
+                MessageReceived(msg);
         }
 
         public static string GetBaseTitle() { return baseTitle; }
@@ -70,17 +95,24 @@ namespace DLL
             return baseTitle + (isServer ? "/client" : "/server");
         }
 
+        /// <summary>
+        /// 订阅本方的订阅主题
+        /// </summary>
         public static void Subscribe()
         {
+            if (!IsConnected())
+                return;
+            client.Subscribe(GetsubscribleTitle());
         }
 
         /// <summary>
-        /// 未连接时不发送
+        /// 发布到本方的发布主题；未连接时不发送
         /// </summary>
         public static void Publish(string msg)
         {
-            if (!isConnected)
+            if (!IsConnected())
                 return;
+            client.Publish(GetpublishTitle(), Encoding.Default.GetBytes(msg));
         }
     }
 }
