@@ -15,6 +15,9 @@ namespace LCM4100
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             clsMainControl.formMain = new FormMain();
+            // Mono 在创建窗口时就触发 Load，那时窗体还未记下自己的线程，Load 启动的线程（如更新检查）调用 Invoke 会在它们自己的线程上执行；
+            // 先创建窗口，Load 时窗口已在，与 Windows 相同
+            IntPtr handle = clsMainControl.formMain.Handle;
             Application.Run(clsMainControl.formMain);
         }
     }

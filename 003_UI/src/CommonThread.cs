@@ -968,7 +968,7 @@ namespace UI
                 // 在后台线程发送POST请求
                 UpdateResponse result = await Task.Run(() =>
                 {
-                    var httpWebRequest = (HttpWebRequest)WebRequest.Create(TestCheckUpdateUrl);
+                    var httpWebRequest = (HttpWebRequest)WebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["CheckUpdateUrl"] ?? TestCheckUpdateUrl);
                     httpWebRequest.Method = "POST";
                     httpWebRequest.ContentType = "application/json";
                     httpWebRequest.Timeout = 30000;
