@@ -189,6 +189,17 @@ namespace FiberLaser.Tests
         }
 
         [Fact]
+        public async System.Threading.Tasks.Task UpdateBarShowsTheNewerVersionOfTheServer()
+        {
+            using (new UpdateServerStandIn("name=MP4000,latest=V1.1.9,notes=faster reads"))
+            {
+                await new CommonThread().CheckUpdateAsync(clsMainControl.LASER_INFO);
+            }
+            Assert.True((bool)ui.Form.Invoke(new Func<bool>(() => ui.Form.updateBar.Visible)));
+            Assert.Equal("发现新版本 V1.1.9（当前版本 V1.1.8.0）", ui.Text("lblMessage"));
+        }
+
+        [Fact]
         public void ReadAllParaReadsEveryParameterOfTheFile()
         {
             Assert.Equal("OK", Control("setf " + Ip + " 06300073 8.5"));        // dew point limit
