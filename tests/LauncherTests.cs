@@ -71,13 +71,15 @@ namespace FiberLaser.Tests
             return form;
         }
 
-        /// <summary>Searches from the main window and selects the laser with this IP.</summary>
+        /// <summary>Searches from the main window and highlights the laser with this IP on its page.</summary>
         private static void SearchAndSelect(FormMain form, string ip)
         {
             Dialogs.Find<ButtonX>(form, "btnSearch").PerformClick();
             int index = clsMainControl.laserList.FindIndex(l => l.IP == ip);
-            clsMainControl.iSelectPage = index / 6;
-            clsMainControl.iSelectLaser = index % 6;
+            for (int page = 0; page < index / 6; page++)
+                Dialogs.Find<ButtonX>(form, "btnNextPage").PerformClick();
+            Dialogs.Find<ListView>(form, "lvLaser").Items[index % 6].Selected = true;
+            Dialogs.Pump(100);
         }
 
         [Fact]

@@ -805,7 +805,9 @@ namespace LCM4100
                 }
             }
                       
-            DisplyInfoForm();
+            // The warning dialogs open modally from here; run after this tick, so that the timer (which
+            // under Mono does not tick again inside its own handler) keeps the window updated and closes them.
+            BeginInvoke(new Action(DisplyInfoForm));
         }
 
         /// <summary>

@@ -333,6 +333,7 @@ namespace LCM4100
                 extendWindow = false;
                 this.MaximumSize = minSize;
                 this.MinimumSize = minSize;
+                this.Size = minSize;
                 this.pbNetwork.Image = Resources.extend;
             }
         }

@@ -14,6 +14,8 @@ namespace LCM4100
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // 事件处理中的异常：与 Windows 上 .NET 的默认处理一样显示异常信息，程序继续运行（Mono 下否则程序结束）
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message);
             clsMainControl.formMain = new FormMain();
             Application.Run(clsMainControl.formMain);
         }

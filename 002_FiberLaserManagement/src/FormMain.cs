@@ -114,14 +114,21 @@ namespace FiberLaserManagement
             }
         }
 
+        /// <summary>
+        /// 参数配置、打开软件只作用于高亮的行（换页、搜索后没有高亮的行）
+        /// </summary>
         private void btnConfig_Click(object sender, EventArgs e)
         {
+            if (lvLaser.SelectedIndices.Count == 0)
+                return;
             FormLaserConfig frm = new FormLaserConfig();
             frm.ShowDialog(this);
         }
 
         private void btnOpenSoft_Click(object sender, EventArgs e)
         {
+            if (lvLaser.SelectedIndices.Count == 0)
+                return;
             int index = clsMainControl.iSelectPage * 6 + clsMainControl.iSelectLaser;
             if (index > clsMainControl.laserList.Count - 1)
             {

@@ -13,6 +13,8 @@ namespace FiberLaserManagement
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // 事件处理中的异常：与 Windows 上 .NET 的默认处理一样显示异常信息，程序继续运行（Mono 下否则程序结束）
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message);
             // 配置、界面文字、软件路径，然后各网卡的接收线程
             clsMainControl.ReadConfigPara();
             clsMainControl.InitMsg();

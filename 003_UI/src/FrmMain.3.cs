@@ -279,6 +279,7 @@ namespace UI
                 extendWindow = false;
                 this.MaximumSize = minSize;
                 this.MinimumSize = minSize;
+                this.Size = minSize;
                 pbExpand.Image = global::UI.Properties.Resources.express;
             }
         }

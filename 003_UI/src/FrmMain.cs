@@ -450,7 +450,9 @@ namespace UI
             DisplyEmission();
             DisplyLock();
             DisplyType();
-            DisplyInfoForm();
+            // The warning dialogs open modally from here; run after this tick, so that the timer (which
+            // under Mono does not tick again inside its own handler) keeps the window updated and closes them.
+            BeginInvoke(new Action(DisplyInfoForm));
             DisplyInfo();
 
         }

@@ -5,6 +5,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -49,7 +50,14 @@ namespace DevComponents.DotNetBar
         public bool Visible
         {
             get { return visible; }
-            set { visible = value; Owner?.Invalidate(); }
+            set
+            {
+                visible = value;
+                Owner?.Invalidate();
+                // hiding the selected tab selects the first visible one
+                if (!value && Owner?.SelectedTab == this)
+                    Owner.SelectedTab = Owner.Tabs.FirstOrDefault(t => t.Visible);
+            }
         }
     }
 
@@ -146,7 +154,7 @@ namespace DevComponents.DotNetBar
             Invalidate();
         }
 
-        /// <summary>The header rectangles of the visible tabs, left to right.</summary>
+        /// <summary>The header rectangles of the visible tabs, left to right, narrowed to fit in one row.</summary>
         private Rectangle[] HeaderRects(Graphics g)
         {
             Rectangle[] rects = new Rectangle[Tabs.Count];
@@ -159,6 +167,12 @@ namespace DevComponents.DotNetBar
                 int w = (int)g.MeasureString(Tabs[i].Text ?? "", f).Width + 24;
                 rects[i] = new Rectangle(x, 2, w, HeaderHeight - 2);
                 x += w + 2;
+            }
+            float scale = (Width - 2f) / x;
+            for (int i = 0; i < rects.Length && scale < 1; i++)
+            {
+                if (rects[i].Width > 0)
+                    rects[i] = Rectangle.FromLTRB((int)(rects[i].Left * scale), 2, (int)((rects[i].Right + 2) * scale) - 2, rects[i].Bottom);
             }
             return rects;
         }
