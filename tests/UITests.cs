@@ -12,7 +12,7 @@ using Xunit;
 namespace FiberLaser.Tests
 {
     /// <summary>
-    /// UI.exe's main window as Program.Main runs it (FrmMain on its own UI thread), against a stand-in with an
+    /// UI.exe's main window as Program.Main runs it (its own UI thread), against a stand-in with an
     /// LCM399-family laser (MP4000) at LaserIP.
     /// </summary>
     public sealed class UIFixture : IDisposable
@@ -21,22 +21,17 @@ namespace FiberLaser.Tests
         public const string Spec = "ip=" + Ip + ",type=MP4000,pcb=PCB-1,mac=02:00:00:00:00:05,sn=SIM399,lock=2099-12-31,password=2468";
         public LaserStandIn Laser;
         public FrmMain Form;
-        private readonly ManualResetEvent shown = new ManualResetEvent(false);
 
         public UIFixture()
         {
             Laser = new LaserStandIn(Spec);
             LauncherTests.SetSetting("LaserIP", Ip);
-            Thread ui = new Thread(() =>
-            {
-                Form = new FrmMain();
-                Form.Shown += (s, e) => shown.Set();
-                Application.Run(Form);
-            });
+            Thread ui = new Thread(() => typeof(FrmMain).Assembly.EntryPoint.Invoke(null, null));
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
             ui.Start();
-            Assert.True(shown.WaitOne(30000), "FrmMain not shown");
+            Assert.True(Dialogs.Until(() => (Form = Application.OpenForms.OfType<FrmMain>().FirstOrDefault()) != null && Form.Visible, 30000),
+                "FrmMain not shown");
         }
 
         /// <summary>A control's text, read on the UI thread.</summary>
@@ -96,7 +91,7 @@ namespace FiberLaser.Tests
         }
     }
 
-    public class UITests : IClassFixture<UIFixture>
+    public partial class UITests : IClassFixture<UIFixture>
     {
         private const string Ip = UIFixture.Ip;
         private readonly UIFixture ui;
