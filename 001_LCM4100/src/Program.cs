@@ -14,6 +14,8 @@ namespace LCM4100
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // 事件处理中的异常：与 Windows 上 .NET 的默认处理一样显示异常信息，程序继续运行（Mono 下否则程序结束）
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message);
             clsMainControl.formMain = new FormMain();
             // Mono 在创建窗口时就触发 Load，那时窗体还未记下自己的线程，Load 启动的线程（如更新检查）调用 Invoke 会在它们自己的线程上执行；
             // 先创建窗口，Load 时窗口已在，与 Windows 相同
