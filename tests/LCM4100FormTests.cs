@@ -3,93 +3,40 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using LCM4100;
 using Xunit;
 
 namespace FiberLaser.Tests
 {
-    /// <summary>
-    /// LCM4100.exe's main window as Program.Main runs it (FormMain registered as clsMainControl.formMain, on its
-    /// own UI thread), against a stand-in with an LCM4100 laser at LaserIP.
-    /// </summary>
-    public sealed class LCM4100FormFixture : IDisposable
+    /// <summary>LCM4100.exe's main window (LCM4100Fixture) as a user works it.</summary>
+    [Collection("LCM4100")]
+    public class LCM4100FormTests
     {
-        public const string Ip = "127.0.0.6";
-        public readonly LaserStandIn Laser;
-        public FormMain Form;
-        private readonly ManualResetEvent shown = new ManualResetEvent(false);
+        private const string Ip = LCM4100Fixture.Ip;
+        private readonly LCM4100Fixture ui;
+        private readonly FormMain form;
 
-        public LCM4100FormFixture()
+        public LCM4100FormTests(LCM4100Fixture fixture)
         {
-            Laser = new LaserStandIn("ip=" + Ip + ",type=CS4100,pcb=PCB-1,mac=02:00:00:00:00:06,sn=SIM4106,lock=2099-12-31");
-            LauncherTests.SetSetting("LaserIP", Ip);
-            Thread ui = new Thread(() =>
-            {
-                clsMainControl.formMain = new FormMain();
-                Form = clsMainControl.formMain;
-                Form.Shown += (s, e) => shown.Set();
-                Application.Run(Form);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.IsBackground = true;
-            ui.Start();
-            Assert.True(shown.WaitOne(30000), "FormMain not shown");
-        }
-
-        /// <summary>Runs act on the UI thread; the message boxes it raises are closed and their texts returned.</summary>
-        public List<string> Do(Action act)
-        {
-            return (List<string>)Form.Invoke(new Func<List<string>>(() =>
-            {
-                using (Dialogs dialogs = new Dialogs())
-                {
-                    act();
-                    return dialogs.Texts;
-                }
-            }));
-        }
-
-        public T Get<T>(Func<T> read)
-        {
-            return (T)Form.Invoke(read);
+            ui = fixture;
+            form = fixture.Form;
+            Assert.True(fixture.Connected(), "not connected to " + Ip);
         }
 
         /// <summary>A click on a control that has no PerformClick (labels, picture boxes), as the mouse gives it.</summary>
-        public static void Click(Control control)
+        private static void Click(Control control)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         /// <summary>Sets the mode as FormMode does once the laser accepted it, and waits for the tick that shows its tabs.</summary>
-        public void Mode(MODE mode, DevComponents.DotNetBar.TabItem tab)
+        private void Mode(MODE mode, DevComponents.DotNetBar.TabItem tab)
         {
             clsMainControl.bShowProgram = true;
             clsMainControl.mode = mode;
-            Assert.True(Dialogs.Until(() => Get(() => tab.Visible)));
-            Do(() => Form.Controls.Find("tabControl", true).OfType<DevComponents.DotNetBar.TabControl>().Single().SelectedTab = tab);
-        }
-
-        public void Dispose()
-        {
-            Form.Invoke(new Action(Form.Close));
-            Laser.Dispose();
-        }
-    }
-
-    public class LCM4100FormTests : IClassFixture<LCM4100FormFixture>
-    {
-        private const string Ip = LCM4100FormFixture.Ip;
-        private readonly LCM4100FormFixture ui;
-        private readonly FormMain form;
-
-        public LCM4100FormTests(LCM4100FormFixture fixture)
-        {
-            ui = fixture;
-            form = fixture.Form;
-            Assert.True(Dialogs.Until(() => clsMainControl.bCommState && clsMainControl.laserType == LASER_TYPE.CS4100 && clsMainControl.LASER_INFO.IP == Ip, 30000),
-                "not connected to " + Ip);
+            Assert.True(Dialogs.Until(() => ui.Get(() => tab.Visible)));
+            ui.Do(() => form.Controls.Find("tabControl", true).OfType<DevComponents.DotNetBar.TabControl>().Single().SelectedTab = tab);
         }
 
         private T Find<T>(Control parent, string name) where T : Control
@@ -105,11 +52,11 @@ namespace FiberLaser.Tests
         [Fact]
         public void UpdateToStopReplacesTheSelectedStep()
         {
-            ui.Mode(MODE.Debug_Mode, Tab("tabItemProgram"));
+            Mode(MODE.Debug_Mode, Tab("tabItemProgram"));
             List<string> shown = ui.Do(() =>
             {
                 Dialogs.Find<Button>(form, "btnReadProcessList").PerformClick();
-                LCM4100FormFixture.Click(Dialogs.Find<Label>(form, "lblProcess1"));
+                Click(Dialogs.Find<Label>(form, "lblProcess1"));
                 for (int i = 0; i < 2; i++)
                 {
                     Dialogs.Find<TextBox>(form, "tbSPT_Time").Text = "100";
@@ -130,9 +77,9 @@ namespace FiberLaser.Tests
             Assert.Equal("OK", ui.Laser.Control("set " + Ip + " 043E02A3 00000E8D"));   // 3725 s
             Assert.Equal("OK", ui.Laser.Control("set " + Ip + " 043E00A3 00000001"));
             CtrMasterModule page = clsMainControl.ctrMasterModule;
-            ui.Mode(MODE.Debug_Mode, Tab("tabItemControl"));
+            Mode(MODE.Debug_Mode, Tab("tabItemControl"));
             Assert.True(Dialogs.Until(() => ui.Get(() => form.Controls.Find("tbPowerOnTime", true).Single(c => !page.Contains(c)).Text) == "00:00:01"));
-            ui.Mode(MODE.Debug_Mode, Tab("tabItemMaster"));
+            Mode(MODE.Debug_Mode, Tab("tabItemMaster"));
             DevComponents.DotNetBar.TabControl tabs = Find<DevComponents.DotNetBar.TabControl>(page, "tabControlMaster");
             ui.Do(() => tabs.SelectedTab = tabs.Tabs.Cast<DevComponents.DotNetBar.TabItem>().First(t => t.Name == "tabItem_SystemPara"));
             Assert.True(Dialogs.Until(() => ui.Get(() => Dialogs.Find<TextBox>(page, "tbPowerOnTime").Text) == "01:02:05"));
@@ -219,7 +166,7 @@ namespace FiberLaser.Tests
                             f.BeginInvoke(new Action(() => Dialogs.Find<Button>(f, "btnOK").PerformClick()));
                         }
                     };
-                    LCM4100FormFixture.Click(Dialogs.Find<Label>(form, "lblSelectLanguage"));
+                    Click(Dialogs.Find<Label>(form, "lblSelectLanguage"));
                 }
             });
         }

@@ -10,15 +10,17 @@ using Xunit;
 namespace FiberLaser.Tests
 {
     /// <summary>
-    /// The LCM4100 core as FormMain_Load starts it (search sockets, parameter and bit tables, state
-    /// reader, settings, texts, alarm refresh), against a stand-in with an LCM4100 laser at LaserIP
-    /// and a 0654B board without LaserType on the same network.
+    /// LCM4100.exe as Program.Main runs it (FormMain registered as clsMainControl.formMain, on its own UI thread; its Load
+    /// starts the core: search sockets, parameter and bit tables, state reader, settings, texts, alarm refresh), against a
+    /// stand-in with an LCM4100 laser at LaserIP and a 0654B board without LaserType on the same network. clsMainControl
+    /// is static, so all LCM4100 test classes of the test domain share this one program (collection "LCM4100").
     /// </summary>
     public sealed class LCM4100Fixture : IDisposable
     {
         public const string Ip = "127.0.0.3";
         public const string BoardIp = "127.0.0.4";
         public readonly LaserStandIn Laser;
+        public FormMain Form;
 
         public LCM4100Fixture()
         {
@@ -26,35 +28,61 @@ namespace FiberLaser.Tests
                 "ip=" + Ip + ",type=CS4100,pcb=PCB-1,mac=02:00:00:00:00:01,sn=SIM4100,lock=2099-12-31",
                 "ip=" + BoardIp + ",pcb=0654B,mac=02:00:00:00:00:02,sn=SIM0654,lock=2099-12-31");
             LauncherTests.SetSetting("LaserIP", Ip);
-            clsMainControl.bAutoCheckSoftType = true;
-            clsMainControl.autoReadType = AUTO_READ_TYPE.TYPE_MAIN;
-            clsMainControl.bUpdateReadStateList = true;
-            clsSearchLaser.InitSoftList();
-            clsSearchLaser.GetIPAddress();
-            clsSearchLaser.StartUdpRec();
-            clsMainControl.InitParaDictionary();
-            clsMainControl.InitBitParaDictionarcy();
-            clsMainControl.InitModuleDictionarcy();
-            clsMainControl.InitProgramList();
-            if (clsMainControl.readStateThread == null)
+            Thread ui = new Thread(() => typeof(FormMain).Assembly.EntryPoint.Invoke(null, null));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            Assert.True(Dialogs.Until(() => (Form = clsMainControl.formMain) != null && Form.Visible, 30000), "FormMain not shown");
+            Assert.True(Connected(30000), "not connected to " + Ip);
+            // the update check of the first laser found; no update server runs now, so the bar says it failed
+            Assert.True(Dialogs.Until(() => Get(() => Form.updateBar.Visible), 30000), "no update check");
+        }
+
+        /// <summary>
+        /// Connected to the laser at LaserIP, with no device-info round (each connect starts one) or lock-date round
+        /// running: each of them reads the parameters last listed for a read again, over a read of the test.
+        /// </summary>
+        public bool Connected(int timeoutMs = 20000)
+        {
+            return Dialogs.Until(() => clsMainControl.laserType == LASER_TYPE.CS4100 && clsMainControl.LASER_INFO.IP == Ip
+                && ((IPEndPoint)clsMainControl.udpClient.Client.RemoteEndPoint).Address.ToString() == Ip && clsMainControl.bCommState
+                && !clsMainControl.readInfoThread.IsAlive && !(clsMainControl.readLockDateThread?.IsAlive ?? false), timeoutMs);
+        }
+
+        /// <summary>Runs act on the UI thread; the message boxes it raises are closed and their texts returned.</summary>
+        public List<string> Do(Action act)
+        {
+            return Get(() =>
             {
-                clsMainControl.StartReadState();
-            }
-            clsMainControl.ReadConfigPara();
-            clsMainControl.InitLanguageList();
-            if (clsMainControl.refreshAlarmThread == null)
-            {
-                clsMainControl.StartRefreshAlarmState();
-            }
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    act();
+                    return dialogs.Texts;
+                }
+            });
+        }
+
+        public T Get<T>(Func<T> read)
+        {
+            return (T)Form.Invoke(read);
         }
 
         public void Dispose()
         {
+            // The core's threads run on for the rest of the process: no more searching once the laser is gone.
+            clsMainControl.bAutoCheckSoftType = false;
+            Form.Invoke(new Action(Form.Close));
             Laser.Dispose();
         }
     }
 
-    public class LCM4100Tests : IClassFixture<LCM4100Fixture>
+    [CollectionDefinition("LCM4100")]
+    public class LCM4100Collection : ICollectionFixture<LCM4100Fixture>
+    {
+    }
+
+    [Collection("LCM4100")]
+    public class LCM4100Tests
     {
         private const string Ip = LCM4100Fixture.Ip;
         private readonly LaserStandIn laser;
@@ -62,9 +90,7 @@ namespace FiberLaser.Tests
         public LCM4100Tests(LCM4100Fixture fixture)
         {
             laser = fixture.Laser;
-            Assert.True(Dialogs.Until(() => clsMainControl.laserType == LASER_TYPE.CS4100 && clsMainControl.LASER_INFO.IP == Ip
-                                    && ((IPEndPoint)clsMainControl.udpClient.Client.RemoteEndPoint).Address.ToString() == Ip
-                                    && clsMainControl.bCommState, 20000), "not connected to " + Ip);
+            Assert.True(fixture.Connected(), "not connected to " + Ip);
         }
 
         /// <summary>A frame as the program sends one (UTF-7 hex text).</summary>

@@ -16,16 +16,16 @@ namespace FiberLaser.Tests
     /// server of tests/App.config (Debian's pyftpdlib on loopback, the configuration table an .xlsx read
     /// through the Spire.Xls stand-in) and direct reads from the laser stand-in.
     /// </summary>
-    public class MasterModuleTests : IClassFixture<LCM4100Fixture>
+    [Collection("LCM4100")]
+    public class MasterModuleTests
     {
         private const string Ip = LCM4100Fixture.Ip;
-        private readonly LaserStandIn laser;
+        private readonly LCM4100Fixture ui;
 
         public MasterModuleTests(LCM4100Fixture fixture)
         {
-            laser = fixture.Laser;
-            Assert.True(Dialogs.Until(() => clsMainControl.laserType == LASER_TYPE.CS4100 && clsMainControl.bCommState, 20000),
-                "not connected to " + Ip);
+            ui = fixture;
+            Assert.True(fixture.Connected(), "not connected to " + Ip);
         }
 
         /// <summary>pyftpdlib serving a fresh folder with the user and password of tests/App.config.</summary>
@@ -87,31 +87,42 @@ namespace FiberLaser.Tests
         }
 
         /// <summary>
-        /// Shows the page on a form, clicks the named button of the tab and returns the message boxes
-        /// (and the names of other dialogs) that it showed.
+        /// Shows the page on a form on FormMain's UI thread, clicks the named button of the tab and returns the
+        /// message boxes (and the names of other dialogs) that it showed.
         /// </summary>
-        private static string[] Click(string tab, string button, Action<CtrMasterModule> before = null, Action<CtrMasterModule> after = null)
+        private string[] Click(string tab, string button, Action<CtrMasterModule> before = null, Action<CtrMasterModule> after = null)
         {
-            using (Form form = new Form())
-            using (Dialogs dialogs = new Dialogs())
+            CtrMasterModule shown = clsMainControl.ctrMasterModule;
+            AUTO_READ_TYPE polled = clsMainControl.autoReadType;
+            try
             {
-                dialogs.OnModalForm = f => { dialogs.Texts.Add(f.Name); f.Close(); };
-                // what FormMain sets up: the page and the pages that a parameter load refreshes
-                CtrMasterModule page = new CtrMasterModule { Dock = DockStyle.Fill };
-                clsMainControl.ctrMasterModule = page;
-                clsMainControl.ctrDehumiditySelf = clsMainControl.ctrDehumiditySelf ?? new CtrDehumiditySelf();
-                clsMainControl.ctrDehumiditySelfG3 = clsMainControl.ctrDehumiditySelfG3 ?? new CtrDehumiditySelfG3();
-                clsMainControl.ctrQDMonitor = clsMainControl.ctrQDMonitor ?? new CtrQDMonitor();
-                form.Controls.Add(page);
-                form.Show();
-                DevComponents.DotNetBar.TabControl tabs = Dialogs.Find<DevComponents.DotNetBar.TabControl>(page, "tabControlMaster");
-                tabs.SelectedTab = tabs.Tabs.Cast<DevComponents.DotNetBar.TabItem>().First(t => t.Name == tab);
-                Dialogs.Pump(500);
-                before?.Invoke(page);
-                Dialogs.Find<Button>(page, button).PerformClick();
-                Dialogs.Pump(300);
-                after?.Invoke(page);
-                return dialogs.Texts.ToArray();
+                return ui.Get(() =>
+                {
+                    using (Form form = new Form())
+                    using (Dialogs dialogs = new Dialogs())
+                    {
+                        dialogs.OnModalForm = f => { dialogs.Texts.Add(f.Name); f.Close(); };
+                        // what FormMain sets up: the page and the pages that a parameter load refreshes
+                        CtrMasterModule page = new CtrMasterModule { Dock = DockStyle.Fill };
+                        clsMainControl.ctrMasterModule = page;
+                        form.Controls.Add(page);
+                        form.Show();
+                        DevComponents.DotNetBar.TabControl tabs = Dialogs.Find<DevComponents.DotNetBar.TabControl>(page, "tabControlMaster");
+                        tabs.SelectedTab = tabs.Tabs.Cast<DevComponents.DotNetBar.TabItem>().First(t => t.Name == tab);
+                        Dialogs.Pump(500);
+                        before?.Invoke(page);
+                        Dialogs.Find<Button>(page, button).PerformClick();
+                        Dialogs.Pump(300);
+                        after?.Invoke(page);
+                        return dialogs.Texts.ToArray();
+                    }
+                });
+            }
+            finally
+            {
+                // FormMain's own page again, and the poll of its selected tab
+                clsMainControl.ctrMasterModule = shown;
+                clsMainControl.autoReadType = polled;
             }
         }
 
@@ -160,8 +171,8 @@ namespace FiberLaser.Tests
             string localDir = Path.Combine(Application.StartupPath, "Parameter_LCM4100");
             if (Directory.Exists(localDir))
                 Directory.Delete(localDir, true);
-            Assert.StartsWith("OK", laser.Control("set " + Ip + " 043E0003 00000457"));
-            Assert.StartsWith("OK", laser.Control("setf " + Ip + " 063E001A 12.5"));
+            Assert.StartsWith("OK", ui.Laser.Control("set " + Ip + " 043E0003 00000457"));
+            Assert.StartsWith("OK", ui.Laser.Control("setf " + Ip + " 063E001A 12.5"));
             Assert.True(Dialogs.Until(() => clsMainControl.GetParaValue(62, 0x40003) == "1111"), "SN not polled");
             using (FtpServer ftp = new FtpServer())
             {

@@ -50,7 +50,7 @@ namespace FiberLaser.Tests
 
         public static LCM4100Side Start(string name)
         {
-            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Dir, ConfigurationFile = Path.Combine(Dir, "FiberLaser.Tests.dll.config") };
+            AppDomainSetup setup = new AppDomainSetup { ApplicationBase = Dir, ConfigurationFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile };
             AppDomain domain = AppDomain.CreateDomain(name, null, setup);
             LCM4100Side side = (LCM4100Side)domain.CreateInstanceAndUnwrap(typeof(LCM4100Side).Assembly.FullName, typeof(LCM4100Side).FullName);
             side.Show();
@@ -127,6 +127,8 @@ namespace FiberLaser.Tests
 
         public void Close()
         {
+            // The core's threads run on for the rest of the process: no more searching once the laser is gone.
+            clsMainControl.bAutoCheckSoftType = false;
             form.Invoke(new Action(form.Close));
         }
 

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using LCM4100;
@@ -38,46 +37,16 @@ namespace FiberLaser.Tests
     }
 
     /// <summary>
-    /// The LCM4100 program's main window as Program.Main runs it (registered in clsMainControl.formMain, on a UI
-    /// thread of its own).
-    /// </summary>
-    public sealed class LCM4100MainFixture : IDisposable
-    {
-        public FormMain Form;
-        private readonly ManualResetEvent shown = new ManualResetEvent(false);
-
-        public LCM4100MainFixture()
-        {
-            Thread ui = new Thread(() =>
-            {
-                clsMainControl.formMain = Form = new FormMain();
-                IntPtr handle = Form.Handle;
-                Form.Shown += (s, e) => shown.Set();
-                Application.Run(Form);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.IsBackground = true;
-            ui.Start();
-            Assert.True(shown.WaitOne(30000), "FormMain not shown");
-        }
-
-        public void Dispose()
-        {
-            Form.Invoke(new Action(Form.Close));
-            clsMainControl.formMain = null;
-        }
-    }
-
-    /// <summary>
     /// The LCM4100 program's update check (UpdateManager, as the read thread calls it for the laser it found) and
     /// what FormMain's update bar shows of it.
     /// </summary>
-    public class UpdateCheckTests : IClassFixture<LCM4100MainFixture>
+    [Collection("LCM4100")]
+    public class UpdateCheckTests
     {
         private static readonly LASER_INFO laser = new LASER_INFO { LaserType = "CS4100", MaincontrolPCBType = "PCB-4100", MaincontrolSoftVersion = "1.0.0", IP = "127.0.0.1" };
         private readonly FormMain form;
 
-        public UpdateCheckTests(LCM4100MainFixture fixture)
+        public UpdateCheckTests(LCM4100Fixture fixture)
         {
             form = fixture.Form;
             form.Invoke(new Action(form.updateBar.HideBar));
