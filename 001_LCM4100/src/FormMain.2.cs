@@ -910,6 +910,9 @@ namespace LCM4100
         {
             FormMode fm = new FormMode();
             fm.ShowDialog();
+            // A dialog closed after ShowDialog is only hidden. Dispose it here; otherwise Mono's
+            // finalizer thread releases its GDI+ objects later, while the UI thread draws.
+            fm.Dispose();
         }
 
         /// <summary>
