@@ -910,8 +910,8 @@ namespace LCM4100
         {
             FormMode fm = new FormMode();
             fm.ShowDialog();
-            // A dialog closed after ShowDialog is only hidden. Dispose it here; otherwise Mono's
-            // finalizer thread releases its GDI+ objects later, while the UI thread draws.
+            // A dialog closed after ShowDialog is only hidden. Dispose it here: under Mono its finalizer
+            // would release its message boxes and lay it out again after its font was finalized.
             fm.Dispose();
         }
 
