@@ -142,6 +142,44 @@ namespace FiberLaser.Tests
         }
 
         [Fact]
+        public void UseTimesOfThisSessionShowTheLasersValues()
+        {
+            try
+            {
+                Assert.Equal("OK", Control("set " + Ip + " 0430009E 00000E8D"));     // 3725 s
+                Assert.Equal("OK", Control("set " + Ip + " 0430009F 00057E40"));     // 360000 s
+                OpenMasterTab(MODE.厂家模式, "tabItem_SystemPara");
+                Assert.True(Dialogs.Until(() => ui.Text("tbPowerOnTime") == "01:02:05" && ui.Text("tbLaserOnTime") == "100:00:00", 5000),
+                    ui.Text("tbPowerOnTime") + " " + ui.Text("tbLaserOnTime"));
+            }
+            finally
+            {
+                LeaveMasterTab();
+            }
+        }
+
+        [Fact]
+        public void ExpandedTheMqttPanelAndCollapsedTheMainAreaLieInsideTheWindow()
+        {
+            Control panel = Find<Control>("panel42");
+            Control arrow = Find<Control>("pbExpand");
+            bool inside(Control c) => c.Left >= 0 && c.Top >= 0 && c.Right <= c.Parent.ClientSize.Width && c.Bottom <= c.Parent.ClientSize.Height
+                && c.Controls.Cast<Control>().All(inside);
+            void click() => ui.Form.Invoke(new Action(() =>
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(arrow, new object[] { EventArgs.Empty })));
+            click();
+            try
+            {
+                Assert.True((bool)ui.Form.Invoke(new Func<bool>(() => inside(panel))), "MQTT panel cut off");
+            }
+            finally
+            {
+                click();
+            }
+            Assert.True((bool)ui.Form.Invoke(new Func<bool>(() => ui.Form.Controls.Cast<Control>().All(c => c == panel || ui.Form.ClientRectangle.Contains(c.Bounds)))), "main area cut off");
+        }
+
+        [Fact]
         public void MasterPageCaptionsNameTheParameterOfTheBoxBesideThem()
         {
             var boxes = new (string box, int controlID)[]
