@@ -140,13 +140,14 @@ namespace FiberLaser.Tests
 
     /// <summary>
     /// Remote control as the README tries it: mosquitto on 127.0.0.1, an LCM4100 client beside the laser stand-in and
-    /// an LCM4100 server, joined on the client's base title. Both have the laser's LaserIP: the server learns the
-    /// laser type from the search, which is what lets its poll run, but in server mode it sends nothing over UDP: its
-    /// poll and commands are published, and the laser's answers reach it only as the client publishes them.
+    /// an LCM4100 server, joined on the client's base title. The server's LaserIP reaches no laser: it learns the laser
+    /// through the client ("RRT"), its poll and commands are published, and the laser's answers reach it only as the
+    /// client publishes them.
     /// </summary>
     public sealed class MqttFixture : IDisposable
     {
         public const string LaserIp = "127.0.0.6";
+        public const string NoLaserIp = "127.0.0.9";
         public Broker Broker = new Broker();
         public readonly LaserStandIn Laser = new LaserStandIn("ip=" + LaserIp + ",type=CS4100,pcb=PCB-1,mac=02:00:00:00:00:06,sn=SIM4100,lock=2099-12-31");
         public readonly LCM4100Side Client;
@@ -156,6 +157,7 @@ namespace FiberLaser.Tests
         {
             LauncherTests.SetSetting("LaserIP", LaserIp);
             Client = LCM4100Side.Start("client");
+            LauncherTests.SetSetting("LaserIP", NoLaserIp);
             Server = LCM4100Side.Start("server");
             Connect();
             Client.Select("comboBox1", 0);
@@ -195,6 +197,7 @@ namespace FiberLaser.Tests
         {
             Assert.Equal("OK", mqtt.Laser.Control("setf " + MqttFixture.LaserIp + " 063E00AD 31.25"));    // laser temperature
             Assert.True(Dialogs.Until(() => mqtt.Server.Text("lblLaserTempValue") == "31.25", 20000));
+            Assert.Equal("LCM4100", mqtt.Server.Text("lblSoftType"));
             Assert.Equal(mqtt.Server.TitleName(TITLE_NAME.Main_Msg_Connected), mqtt.Server.Text("lblConnStateValue"));
 
             // a read that only the server asks for: RUT and RDT go to the laser through the client, the answers back

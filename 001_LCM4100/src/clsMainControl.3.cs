@@ -168,12 +168,26 @@ namespace LCM4100
             {
 
             }
-            // MQTT 收到的激光器数据：服务端交给 ReadData 显示，客户端经 UDP 发给激光器
+            // MQTT 收到的激光器数据：服务端交给 ReadData 显示，客户端经 UDP 发给激光器。
+            // "RRT"（服务端不知激光器类型时发出）：客户端答以它持有的激光器信息（激光器搜索应答的 JSON），
+            // 服务端据此设置 LASER_INFO 和 laserType（同搜索），并算作与激光器通讯上
             mqttHelpler.MessageReceived = msg =>
             {
                 byte[] byts = Encoding.Default.GetBytes(msg);
-                if (mqttHelpler.IsServer())
+                if (mqttHelpler.IsServer() && msg.StartsWith("{"))
+                {
+                    LASER_INFO = JsonConvert.DeserializeObject<Model.LASER_INFO>(msg);
+                    if (LASER_INFO.LaserType?.ToUpper() == LASER_TYPE.CS4100.ToString())
+                        laserType = LASER_TYPE.CS4100;
+                    else if (LASER_INFO.LaserType?.ToUpper() == LASER_TYPE.CS4100B.ToString())
+                        laserType = LASER_TYPE.CS4100B;
+                    dtLastRecTime = DateTime.Now;
+                    bCommState = true;
+                }
+                else if (mqttHelpler.IsServer())
                     ReadData(byts);
+                else if (msg == "RRT")
+                    mqttHelpler.Publish(JsonConvert.SerializeObject(LASER_INFO));
                 else
                     SendDataByClient(byts);
             };
