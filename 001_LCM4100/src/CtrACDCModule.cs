@@ -85,6 +85,7 @@ namespace LCM4100
                 {
                     FormSetParaDetail dlg = new FormSetParaDetail(true);
                     dlg.ShowDialog();
+                    dlg.Dispose();
                 }
             }
             else

@@ -39,6 +39,7 @@ namespace LCM4100
                     FormSetParaDetail fpd = new FormSetParaDetail(true);
 
                     fpd.ShowDialog();
+                    fpd.Dispose();
                 }
             }
             else
@@ -269,6 +270,7 @@ namespace LCM4100
                     FormSetParaDetail fpd = new FormSetParaDetail(false);
 
                     fpd.ShowDialog();
+                    fpd.Dispose();
                 }
             }
             else

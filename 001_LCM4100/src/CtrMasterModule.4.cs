@@ -251,6 +251,7 @@ namespace LCM4100
                 // this dialog.
                 FormSetParaDetail frm = new FormSetParaDetail(true);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else
             {
@@ -409,6 +410,7 @@ namespace LCM4100
 
                 FormSetParaDetail frm = new FormSetParaDetail(true);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else
             {
@@ -699,6 +701,7 @@ namespace LCM4100
 
                 FormSetParaDetail frm = new FormSetParaDetail(true);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else
             {

@@ -131,6 +131,7 @@ namespace LCM4100
                 // happens from there, not in this handler.
                 FormSetParaDetail m_FormSetParaDetail = new FormSetParaDetail(true);
                 m_FormSetParaDetail.ShowDialog();
+                m_FormSetParaDetail.Dispose();
             }
             else
             {
@@ -512,6 +513,7 @@ namespace LCM4100
                 }
                 FormSetParaDetail m_FormSetParaDetail = new FormSetParaDetail(true);
                 m_FormSetParaDetail.ShowDialog();
+                m_FormSetParaDetail.Dispose();
             }
             else
             {

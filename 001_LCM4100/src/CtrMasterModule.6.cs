@@ -152,6 +152,7 @@ namespace LCM4100
                 {
                     FormSetParaDetail formParaDetail = new FormSetParaDetail(true);
                     formParaDetail.ShowDialog();
+                    formParaDetail.Dispose();
                     return;
                 }
 

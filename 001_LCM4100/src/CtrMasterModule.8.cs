@@ -289,6 +289,7 @@ namespace LCM4100
                 //显示二次确认窗口
                 FormSetParaDetail formSetParaDetail = new FormSetParaDetail(true);
                 formSetParaDetail.ShowDialog();
+                formSetParaDetail.Dispose();
             }
             else
             {
@@ -566,6 +567,7 @@ namespace LCM4100
             //显示二次确认窗口
             FormSetParaDetail formSetParaDetail = new FormSetParaDetail(true);
             formSetParaDetail.ShowDialog();
+            formSetParaDetail.Dispose();
         }
 
         private void btnSaveToServer_Click(object sender, EventArgs e)

@@ -149,6 +149,7 @@ namespace LCM4100
         {
             FormLicense fl = new FormLicense();
             fl.ShowDialog();
+            fl.Dispose();
         }
 
         /// <summary>

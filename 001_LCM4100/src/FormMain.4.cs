@@ -743,6 +743,7 @@ namespace LCM4100
         {
             FormSelectLaser selectLaserForm = new FormSelectLaser();
             selectLaserForm.ShowDialog();
+            selectLaserForm.Dispose();
         }
 
         private void pbSelectLanguage_Click(object sender, EventArgs e)

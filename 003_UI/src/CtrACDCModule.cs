@@ -283,6 +283,7 @@ namespace UI
                 // The dialog receives true as its constructor argument.
                 FrmSetParaDetail frm = new FrmSetParaDetail(true);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             else
             {

@@ -270,6 +270,7 @@ namespace UI
                 {
                     FrmSetParaDetail frmSetParaDetail = new FrmSetParaDetail(true);
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
                 else
                 {

@@ -190,6 +190,7 @@ namespace UI
                 {
                     FrmSetParaDetail frm = new FrmSetParaDetail(true);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
             }
             else
@@ -566,6 +567,7 @@ namespace UI
             {
                 FrmSetParaDetail frm = new FrmSetParaDetail(true);
                 frm.ShowDialog();
+                frm.Dispose();
             }
         }
         /// <summary>

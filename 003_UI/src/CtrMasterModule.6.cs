@@ -115,6 +115,7 @@ namespace UI
                 {
                     FrmSetParaDetail frmSetParaDetail = new FrmSetParaDetail(requirePassword);
                     frmSetParaDetail.ShowDialog();
+                    frmSetParaDetail.Dispose();
                 }
             }
         }

@@ -866,12 +866,12 @@ namespace UI
 
 		private void lblLicense_Click(object sender, EventArgs e)
 		{
-			new FrmLicense().ShowDialog();
+			using (FrmLicense frm = new FrmLicense()) frm.ShowDialog();
 		}
 
 		private void lblSelectMode_Click(object sender, EventArgs e)
 		{
-			new FrmMode().ShowDialog();
+			using (FrmMode frm = new FrmMode()) frm.ShowDialog();
 		}
 	}
 }

@@ -411,6 +411,7 @@ namespace UI
         {
             FrmSelectLaser frmSelectLaser = new FrmSelectLaser();
             frmSelectLaser.ShowDialog();
+            frmSelectLaser.Dispose();
         }
         private void tmr_ShowState_Tick(object sender, EventArgs e)
         {
