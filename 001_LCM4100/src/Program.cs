@@ -20,6 +20,9 @@ namespace LCM4100
             // Mono 在创建窗口时就触发 Load，那时窗体还未记下自己的线程，Load 启动的线程（如更新检查）调用 Invoke 会在它们自己的线程上执行；
             // 先创建窗口，Load 时窗口已在，与 Windows 相同
             IntPtr handle = clsMainControl.formMain.Handle;
+            // Environment.Exit（退出）时 Mono 终结仍存活的窗体：主窗体弹出过的消息框归它所有，终结时会在终结线程上按已释放的字体重新布局主窗体而使程序崩溃；
+            // 退出时先在本线程释放主窗体，与 Windows 上相同地结束
+            AppDomain.CurrentDomain.ProcessExit += (sender, e) => clsMainControl.formMain.Dispose();
             Application.Run(clsMainControl.formMain);
         }
     }
