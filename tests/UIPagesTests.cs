@@ -163,8 +163,7 @@ namespace FiberLaser.Tests
         {
             Control panel = Find<Control>("panel42");
             Control arrow = Find<Control>("pbExpand");
-            bool inside(Control c) => c.Left >= 0 && c.Top >= 0 && c.Right <= c.Parent.ClientSize.Width && c.Bottom <= c.Parent.ClientSize.Height
-                && c.Controls.Cast<Control>().All(inside);
+            bool inside(Control c) => c.Parent.ClientRectangle.Contains(c.Bounds) && c.Controls.Cast<Control>().All(inside);
             void click() => ui.Form.Invoke(new Action(() =>
                 typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(arrow, new object[] { EventArgs.Empty })));
             click();
