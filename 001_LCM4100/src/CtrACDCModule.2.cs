@@ -885,7 +885,7 @@ public partial class CtrACDCModule : System.Windows.Forms.UserControl
         lblOutputOverVoltage.Name = "lblOutputOverVoltage";
         lblOutputOverVoltage.Size = new System.Drawing.Size(245, 24);
         lblOutputOverVoltage.TabIndex = 115;
-        lblOutputOverVoltage.Text = "输出过流";
+        lblOutputOverVoltage.Text = "输出过压";
         lblOutputOverVoltage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         lblAcdcInput.BackColor = System.Drawing.Color.Transparent;
         lblAcdcInput.Font = new System.Drawing.Font("微软雅黑", 10.5F);
@@ -917,7 +917,7 @@ public partial class CtrACDCModule : System.Windows.Forms.UserControl
         lblOutputOverCurrent.Name = "lblOutputOverCurrent";
         lblOutputOverCurrent.Size = new System.Drawing.Size(245, 24);
         lblOutputOverCurrent.TabIndex = 115;
-        lblOutputOverCurrent.Text = "输出过压";
+        lblOutputOverCurrent.Text = "输出过流";
         lblOutputOverCurrent.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         lblAcdcOutput.BackColor = System.Drawing.Color.Transparent;
         lblAcdcOutput.Font = new System.Drawing.Font("微软雅黑", 10.5F);
