@@ -450,8 +450,14 @@ namespace LCM4100
 
             // For example, 1 h 2 min 3 s gives 3600 + 120 + 3 = 3723 s. Minutes and seconds above
             // 59 are not rejected and simply add to the total.
-            int iPowerOnSeconds_All = iPowerOnHours * 3600 + (iPowerOnMinutes * 60) + iPowerOnSeconds;
-            int iEmissionOnSeconds_All = iEmissionOnHours * 3600 + (iEmissionOnMinutes * 60) + iEmissionOnSeconds;
+            long iPowerOnSeconds_All = iPowerOnHours * 3600L + (iPowerOnMinutes * 60L) + iPowerOnSeconds;
+            long iEmissionOnSeconds_All = iEmissionOnHours * 3600L + (iEmissionOnMinutes * 60L) + iEmissionOnSeconds;
+            if (iPowerOnSeconds_All < 0 || iPowerOnSeconds_All > uint.MaxValue ||
+                iEmissionOnSeconds_All < 0 || iEmissionOnSeconds_All > uint.MaxValue)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.MasterModule_Msg_InvalidTime));
+                return;
+            }
             byte[] senBuffer = new byte[8];
             byte[] PowerOnSecondsBuf = new byte[4];
             byte[] EmissionOnSecondsBuf = new byte[4];
