@@ -585,8 +585,8 @@ namespace LCM4100
             clsMainControl.InitReadAllPara();
             clsMainControl.ReadPara();
 
-            // On timeout no file is written, but the upload below still runs and sends any earlier
-            // file at that path.
+            // On timeout no file is written and the upload below is skipped.
+            bool bFileWritten = false;
             for (int i = 0; i < 12; i++)
             {
                 if (clsMainControl.CheckReadParaResult())
@@ -624,6 +624,7 @@ namespace LCM4100
 
                     if (clsMainControl.bReadParaResultSuccess)
                     {
+                        bFileWritten = true;
                         break;
                     }
                     else
@@ -643,6 +644,11 @@ namespace LCM4100
             //上传至FTP服务器  
             try
             {
+                if (!bFileWritten)
+                {
+                    MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.Msg_FileUploadFail));
+                    return;
+                }
                 FileInfo fileInfo = new FileInfo(localFileName);
                 String uri = clsMainControl.sFtpServerIP + clsMainControl.sLaserParaDir + sFileName;
                 System.Net.FtpWebRequest reqFTP = (System.Net.FtpWebRequest)System.Net.FtpWebRequest.Create(uri);
