@@ -321,6 +321,7 @@ namespace LCM4100
         /// The calibration worker thread is created on the first click only and then loops for the
         /// life of the control. Later clicks only reset the state it polls.
         /// </summary>
+        private readonly object powerCalStepLock = new object();
         private void btnStart_Click(object sender, EventArgs e)
         {
             FormPowerCalAlarm formPowerCalAlarm = new FormPowerCalAlarm("校准自动校准不支持MOPA结构，校准过程中会使用10%-100%功率持续出光30-90秒，是否开始校准？");
@@ -349,19 +350,22 @@ namespace LCM4100
         {
             // bAutoRun is cleared first so the worker stops before emission off is sent and the
             // step state is reset.
-            bAutoRun = false;
-            bPowerCalComplete = true;
-            bPowerCalSuccess = false;
-            sPowerCalAlarmMsg = "已手动结束校准";
-            clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
-            clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
-            clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
-            // This waits on the UI thread for up to about 1 s for the reply to the emission-off
-            // command.
-            CheckShortMsgResult(0);
-            iStepPowerCal = 0;
-            iCalPowerIndex = 0;
-            dPowerCorrectionCurrentPAValue = 0;
+            lock (powerCalStepLock)
+            {
+                bAutoRun = false;
+                bPowerCalComplete = true;
+                bPowerCalSuccess = false;
+                sPowerCalAlarmMsg = "已手动结束校准";
+                clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
+                clsMainControl.ShortMsgType = SHORT_MSG_TYPE.EMOFF;
+                clsMainControl.SendDataByClient(clsMainControl.GetShortMsgByts(SHORT_MSG_TYPE.EMOFF));
+                // This waits on the UI thread for up to about 1 s for the reply to the emission-off
+                // command.
+                CheckShortMsgResult(0);
+                iStepPowerCal = 0;
+                iCalPowerIndex = 0;
+                dPowerCorrectionCurrentPAValue = 0;
+            }
         }
         /// <summary>
         /// A step machine driven by iStepPowerCal. 0 checks readiness, 1 sets 0% output, 2 turns
@@ -372,6 +376,7 @@ namespace LCM4100
         {
             while (true)
             {
+                lock (powerCalStepLock)
                 if (bAutoRun)
                 {
                     switch (iStepPowerCal)
@@ -651,6 +656,7 @@ namespace LCM4100
                                 // the new point, e.g. 30 at index 3, and then adjusted in 0.1
                                 // steps.
                                 iCalPowerIndex++;
+                                iPowerSteadyCount = 0;
                                 dPowerCorrectionCurrentPAValue = 10 * iCalPowerIndex;
                                 clsMainControl.SendShortMsgPara.fCurrent = iCalPowerIndex * 10;
                                 clsMainControl.SendShortMsgPara.iRate = 1000;
