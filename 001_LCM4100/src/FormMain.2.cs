@@ -783,10 +783,11 @@ namespace LCM4100
                 MonitorVoltageDetectCount++;
 
                 // Three consecutive ticks must match before EMOFF is sent, so a single odd sample
-                // does not cut emission. The count is never reset after sending, so while the
-                // condition holds, EMOFF and a message box repeat on every later tick.
+                // does not cut emission. The count is reset when EMOFF is sent, so a condition
+                // that persists must match again before another EMOFF is sent.
                 if (MonitorVoltageDetectCount >= 3)
                 {
+                    MonitorVoltageDetectCount = 0;
                     // The result is set to Wait before sending, so CheckShortMsgResult sees only
                     // the reply to this EMOFF and not an older one.
                     clsMainControl.ShortMsgRecResult = SHORT_MSG_REC_RESULT.Wait;
