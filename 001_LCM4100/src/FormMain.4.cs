@@ -431,10 +431,10 @@ namespace LCM4100
                 return;
             }
 
-            // The list is assigned by reference, so after a paste the source and target programs
-            // share the same list object.
+            // The list is copied, so after a paste the source and target programs each hold
+            // their own list object.
             this.selectedProgramInfo.iOrderCount = this.tempProgramInfo.iOrderCount;
-            this.selectedProgramInfo.orderList = this.tempProgramInfo.orderList;
+            this.selectedProgramInfo.orderList = this.tempProgramInfo.orderList.ToList();
             this.ClearOrderPara();
             this.UpdateOrderList();
         }
