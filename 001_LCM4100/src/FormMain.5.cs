@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
@@ -237,7 +238,7 @@ namespace LCM4100
             if (lblTitlePowerValue.Checked == true && tbControlPowerValue.Focused)
             {
                 float fValue = 0, fPercent = 0;
-                if (!float.TryParse(tbControlPowerValue.Text.Replace(',', '.'), out fValue)) return;
+                if (!float.TryParse(tbControlPowerValue.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fValue)) return;
                 if (fValue < 0 || fValue > clsMainControl.iMaxPower) return;
                 fPercent = fValue * 100 / clsMainControl.iMaxPower;
                 tbControlPowerPercent.Text = fPercent.ToString("f1");
