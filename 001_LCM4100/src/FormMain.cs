@@ -2,6 +2,7 @@ using DevComponents.DotNetBar;
 using DLL;
 using System.Windows.Forms;
 using System;
+using System.Globalization;
 using System.Drawing;
 using UI;
 
@@ -418,16 +419,16 @@ namespace LCM4100
                     // When the AD module is on, power comes from the label value instead of the
                     // editable box. Commas become dots so decimal input parses the same way
                     // whatever the list separator is.
-                    clsMainControl.SendShortMsgPara.fCurrent = Convert.ToSingle(lblPowerPercentVaule.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = Convert.ToSingle(lblPowerPercentVaule.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    clsMainControl.SendShortMsgPara.fCurrent = Convert.ToSingle(tbControlPowerPercent.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = Convert.ToSingle(tbControlPowerPercent.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 }
                 // Frequency must be a whole number. A value such as "10.5" throws here and is
                 // reported as an invalid parameter.
                 clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(tbControlFrequency.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fPulseWidth = Convert.ToSingle(tbControlPulseWidth.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPulseWidth = Convert.ToSingle(tbControlPulseWidth.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 clsMainControl.SendShortMsgPara.bSaveEmissionPara = cbxSaveEmissionPara.Checked;
             }
             catch
