@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Net.Sockets;
 using System.Text;
@@ -329,7 +330,7 @@ namespace LCM4100
                 case 6:
                     {
                         float shiftValue = 0;
-                        if (!float.TryParse(tb.Text.Replace(',', '.'), out shiftValue))
+                        if (!float.TryParse(tb.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out shiftValue))
                         {
                             tb.ForeColor = Color.Red;
                             bSetParaCondition = false;
@@ -970,7 +971,9 @@ namespace LCM4100
 
                             // Drops the leading '*', trims, turns a comma into a dot and rounds to
                             // a whole number. Example: "* 1234.56" followed by CR LF gives "1235".
-                            sPowerMeterValue = Convert.ToDouble(strpower.Substring(1).Trim().Replace(',','.')).ToString("f0");
+                            double dPower;
+                            if (double.TryParse(strpower.Substring(1).Trim().Replace(',','.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dPower))
+                                sPowerMeterValue = dPower.ToString("f0");
                             
                             spMeter.recByteList.Clear();
                             bPowerMeterConnected = true;
