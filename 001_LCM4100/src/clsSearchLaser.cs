@@ -81,8 +81,8 @@ namespace LCM4100
 		{
 			try
 			{
-				// Threads left over from an earlier call are aborted before the lists are
-				// replaced, so calling this again rebuilds one receiver per current host address
+				// Threads left over from an earlier call are aborted and their sockets closed before
+				// the lists are replaced, so calling this again rebuilds one receiver per current host address
 				// instead of adding to the old ones.
 				if (udpRecThreadList != null && udpRecThreadList.Count() != 0)
 				{
@@ -90,6 +90,11 @@ namespace LCM4100
 					{
 						udpRecThreadList[i].Abort();
 					}
+				}
+
+				for (int i = 0; i < ucRecList.Count(); i++)
+				{
+					ucRecList[i].Close();
 				}
 
 				udpRecThreadList = new List<Thread>();
