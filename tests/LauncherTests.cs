@@ -147,6 +147,16 @@ namespace FiberLaser.Tests
                     Assert.Equal("OK 127.0.0.11 255.255.0.0 127.0.0.254", fixture.Laser.Control("info 127.0.0.11"));
                 }
 
+                // an IPv6 address is refused as the address boxes refuse any other
+                using (Dialogs dialogs = new Dialogs())
+                using (FormLaserConfig config = new FormLaserConfig())
+                {
+                    config.Show();
+                    Dialogs.Find<TextBoxX>(config, "tbIpAddress").Text = "::1";
+                    Dialogs.Find<ButtonX>(config, "btnSet").PerformClick();
+                    Assert.Equal(new[] { clsMainControl.GetMsg(MsgInfo.IP地址不符合要求) }, dialogs.Texts);
+                }
+
                 // A laser that does not answer: the earlier success must not count again.
                 LASER_INFO_Mac(clsMainControl.iSelectPage * 6 + clsMainControl.iSelectLaser, "02:00:00:00:09:99");
                 using (Dialogs dialogs = new Dialogs())

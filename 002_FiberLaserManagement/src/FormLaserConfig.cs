@@ -118,21 +118,21 @@ namespace FiberLaserManagement
                 IPAddress ipValue;
                 // Reached for every laser not handled above. TryParse is looser than
                 // ValidateIPAddress: it also accepts short forms such as "10.1".
-                if (!IPAddress.TryParse(tbIpAddress.Text.Trim(), out ipValue))
+                if (!IPAddress.TryParse(tbIpAddress.Text.Trim(), out ipValue) || ipValue.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
                 {
                     MessageBox.Show(clsMainControl.GetMsg(MsgInfo.IP地址不符合要求));
                     return;
                 }
                 //判断子网掩码格式是否正确
                 IPAddress maskValue;
-                if (!IPAddress.TryParse(tbSubnetmask.Text.Trim(), out maskValue))
+                if (!IPAddress.TryParse(tbSubnetmask.Text.Trim(), out maskValue) || maskValue.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
                 {
                     MessageBox.Show(clsMainControl.GetMsg(MsgInfo.子网掩码不符合要求));
                     return;
                 }
                 //判断默认网关格式是否正确
                 IPAddress gateValue;
-                if (!IPAddress.TryParse(tbDefaultGate.Text.Trim(), out gateValue))
+                if (!IPAddress.TryParse(tbDefaultGate.Text.Trim(), out gateValue) || gateValue.AddressFamily != System.Net.Sockets.AddressFamily.InterNetwork)
                 {
                     MessageBox.Show(clsMainControl.GetMsg(MsgInfo.默认网关不符合要求));
                     return;
