@@ -283,15 +283,20 @@ namespace UI
             isConnect = false;
             try
             {
+                // The old client is closed, so the receive loop blocked on it goes on with the new one.
+                UDPHelper.udpClient?.Close();
                 UDPHelper.udpClient = new UdpClient(IP, port);
             }
             catch
             {
 
             }
+            if (ReceiveThread != null && ReceiveThread.IsAlive)
+            {
+                return;
+            }
             #region 接收线程
-            // Every call starts one more receive loop, and earlier loops keep running because they
-            // never exit.
+            // Only one receive loop runs; later calls reuse it, and it reads from the current client.
             ReceiveThread = new Thread(new ThreadStart(delegate
             {
                 while (true)

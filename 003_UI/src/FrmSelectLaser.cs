@@ -1,8 +1,6 @@
-using DLL;
 using Model;
 using System;
 using System.Collections.Generic;
-using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -90,9 +88,7 @@ namespace UI
                     //换了激光器：保存IP，立即连到新IP（旧连接关闭，旧激光器的应答不再收到）
                     CommonThread.IP = laserInfo.IP;
                     clsMainControl.SaveIniPara("LaserIP", laserInfo.IP);
-                    UdpClient oldClient = UDPHelper.udpClient;
                     new CommonThread().InitComm(laserInfo.IP);
-                    oldClient?.Close();
                 }
             }
             this.DialogResult = DialogResult.OK;
