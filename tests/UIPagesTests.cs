@@ -142,6 +142,31 @@ namespace FiberLaser.Tests
         }
 
         [Fact]
+        public void LaserModelIsReadWhileTheMachineCodeBoxIsHidden()
+        {
+            try
+            {
+                OpenMasterTab(MODE.厂家模式, "tabItem_SystemPara");
+                Assert.True(Dialogs.Until(() => Find<GroupBox>("gbLaserModel").Visible && !Find<TextBox>("tbMachineCode").Visible));
+                List<string> texts = (List<string>)ui.Form.Invoke(new Func<List<string>>(() =>
+                {
+                    using (Dialogs dialogs = new Dialogs())
+                    {
+                        Dialogs.Find<Button>(ui.Form, "btnReadLaserModel").PerformClick();
+                        Dialogs.Pump(300);
+                        return dialogs.Texts;
+                    }
+                }));
+                Assert.Equal(new[] { clsMainControl.GetTitleName(TITLE_NAME.查询成功) }, texts);
+                Assert.Equal("MP4000", ui.Text("tbLaserModel"));
+            }
+            finally
+            {
+                LeaveMasterTab();
+            }
+        }
+
+        [Fact]
         public void UseTimesOfThisSessionShowTheLasersValues()
         {
             try

@@ -656,8 +656,8 @@ namespace UI
                 }
             }
 
-            // Success needs both reply flags set.
-            if (clsMainControl.IsReadMachineCode && clsMainControl.bRecReadLaserModel)
+            // Success needs the model reply flag, and the machine-code flag when its box is visible.
+            if ((!tbMachineCode.Visible || clsMainControl.IsReadMachineCode) && clsMainControl.bRecReadLaserModel)
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.查询成功));
             }
@@ -720,8 +720,8 @@ namespace UI
                 }
             }
 
-            // Success needs both reply flags set.
-            if (clsMainControl.IsSetMachineCode && clsMainControl.bRecSetModel)
+            // Success needs the model reply flag, and the machine-code flag when its box is visible.
+            if ((!tbMachineCode.Visible || clsMainControl.IsSetMachineCode) && clsMainControl.bRecSetModel)
             {
                 MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.设置成功));
             }
