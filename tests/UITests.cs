@@ -170,6 +170,22 @@ namespace FiberLaser.Tests
             Assert.Equal("OK", Control("set " + Ip + " 07300081 00080A04"));    // ready
             Assert.Equal("OK", Control("set " + Ip + " 07300080 00230000"));    // interlocks closed
             Assert.True(Dialogs.Until(() => ui.Lamp("pbReady") == "green" && ui.Lamp("pbInterlock1") == "green"));
+
+            // beyond debug mode the function buttons follow the e-stop, not the emission
+            Func<bool> gate = () => (bool)ui.Form.Invoke(new Func<bool>(() => Dialogs.Find<Control>(ui.Form, "btnGate").Enabled));
+            clsMainControl.mode = MODE.RUNING;
+            try
+            {
+                Assert.Equal("OK", Control("set " + Ip + " 07300081 00280A04"));    // emitting
+                Assert.True(Dialogs.Until(() => ui.Lamp("pbEmissionOn") == "red" && gate()), "emitting disables the buttons");
+                Assert.Equal("OK", Control("set " + Ip + " 07300081 00280204"));    // e-stop pressed
+                Assert.True(Dialogs.Until(() => ui.Lamp("pbEmergencyStop") == "red" && !gate()), "the e-stop leaves the buttons enabled");
+            }
+            finally
+            {
+                clsMainControl.mode = MODE.DEBUG;
+                Control("set " + Ip + " 07300081 00080A04");
+            }
         }
 
         [Fact]

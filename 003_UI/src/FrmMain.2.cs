@@ -38,7 +38,7 @@ namespace UI
 			this.lblLaserIPValue.Text = CommonThread.IP;
 			// The emergency-stop state is read once here. It gates btnClearAlarm in each mode
 			// branch and every function button in the block after the switch.
-			bool emergency_Stop = UIHelper.GetBitState(458881, 48, 21, false, true);
+			bool emergency_Stop = !UIHelper.GetBitState(458881, 48, 11, false, true);
 			Model.MODE mode = clsMainControl.mode;
 			switch (mode)
 			{
