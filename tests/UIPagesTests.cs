@@ -118,9 +118,8 @@ namespace FiberLaser.Tests
             {
                 OpenMasterTab(MODE.厂家模式, "tabItem_SystemPara");
                 Assert.True(Dialogs.Until(() => Find<GroupBox>("gbLaserUseTime").Visible));
-                List<string> texts = (List<string>)ui.Form.Invoke(new Func<List<string>>(() =>
+                Func<string[], List<string>> set = values => (List<string>)ui.Form.Invoke(new Func<List<string>>(() =>
                 {
-                    string[] values = { "12", "34", "56", "1", "2", "3" };
                     string[] boxes = { "tbPowerOnHours", "tbPowerOnMinutes", "tbPowerOnSeconds", "tbEmissionOnHours", "tbEmissionOnMinutes", "tbEmissionOnSeconds" };
                     for (int i = 0; i < boxes.Length; i++)
                         Dialogs.Find<TextBox>(ui.Form, boxes[i]).Text = values[i];
@@ -131,9 +130,13 @@ namespace FiberLaser.Tests
                         return dialogs.Texts;
                     }
                 }));
-                Assert.Equal(new[] { clsMainControl.GetTitleName(TITLE_NAME.TITLE_NAME177) }, texts);
+                Assert.Equal(new[] { clsMainControl.GetTitleName(TITLE_NAME.TITLE_NAME177) }, set(new[] { "12", "34", "56", "1", "2", "3" }));
                 Assert.Equal("OK 0000B0F0", Control("get " + Ip + " 0430009C"));     // 12:34:56
                 Assert.Equal("OK 00000E8B", Control("get " + Ip + " 0430009D"));     // 1:02:03
+
+                // a total below zero is refused like a box that holds no number
+                Assert.Equal(new[] { clsMainControl.GetTitleName(TITLE_NAME.TITLE_NAME176) }, set(new[] { "-1", "0", "0", "1", "2", "3" }));
+                Assert.Equal("OK 0000B0F0", Control("get " + Ip + " 0430009C"));
             }
             finally
             {

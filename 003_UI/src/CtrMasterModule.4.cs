@@ -30,10 +30,15 @@ namespace UI
                 return;
             }
             // Both times go to the board as whole seconds, e.g. 12 h 34 min 56 s gives 12*3600 +
-            // 34*60 + 56 = 45296. Fields are not range-checked, so 90 minutes is taken as 5400 s,
-            // and a negative total makes Convert.ToUInt32 throw OverflowException.
-            int iWorkTimePower = iLaserWorkHoursOnPower * 3600 + iLaserWorkMinutesOnPower * 60 + iLaserWorkSecondsOnPower;
-            int iWorkTimeEmission = iLaserWorkHoursOnEmission * 3600 + iLaserWorkMinutesOnEmission * 60 + iLaserWorkSecondsOnEmission;
+            // 34*60 + 56 = 45296. Fields are not range-checked, so 90 minutes is taken as 5400 s;
+            // a total that is negative or too large for 32 bits is refused like a field that is not an integer.
+            long iWorkTimePower = iLaserWorkHoursOnPower * 3600L + iLaserWorkMinutesOnPower * 60L + iLaserWorkSecondsOnPower;
+            long iWorkTimeEmission = iLaserWorkHoursOnEmission * 3600L + iLaserWorkMinutesOnEmission * 60L + iLaserWorkSecondsOnEmission;
+            if (iWorkTimePower < 0 || iWorkTimePower > uint.MaxValue || iWorkTimeEmission < 0 || iWorkTimeEmission > uint.MaxValue)
+            {
+                MessageBox.Show(clsMainControl.GetTitleName(TITLE_NAME.TITLE_NAME176));
+                return;
+            }
             byte[] devicedata = new byte[8];
             byte[] devBytePower = new byte[4];
             byte[] devByteEmission = new byte[4];
