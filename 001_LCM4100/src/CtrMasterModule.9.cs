@@ -447,7 +447,7 @@ namespace LCM4100
                                 {
                                     clsMainControl.InitSetParaDetailList();
                                     // The success flag is set to true before the write, so only a
-                                    // failure reported during the check can clear it.
+                                    // failure reported during the check, or a reply still missing after it, clears it.
                                     clsMainControl.bSetParaResultSuccess = true;
                                     clsMainControl.setParaResultList.Clear();
                                     clsMainControl.InitSetParaResultList();
@@ -467,6 +467,7 @@ namespace LCM4100
                                         }
                                         Thread.Sleep(100);
                                     }
+                                    if (!clsMainControl.CheckSetParaResult()) clsMainControl.bSetParaResultSuccess = false;
                                     if (!clsMainControl.bSetParaResultSuccess)
                                     {
                                         LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal + ">>写入功率修正值失败");
@@ -542,6 +543,7 @@ namespace LCM4100
                                             }
                                             Thread.Sleep(100);
                                         }
+                                        if (!clsMainControl.CheckSetParaResult()) clsMainControl.bSetParaResultSuccess = false;
                                         if (!clsMainControl.bSetParaResultSuccess)
                                         {
                                             LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal + ">>写入功率修正值失败");
@@ -589,6 +591,7 @@ namespace LCM4100
                                             }
                                             Thread.Sleep(100);
                                         }
+                                        if (!clsMainControl.CheckSetParaResult()) clsMainControl.bSetParaResultSuccess = false;
                                         if (!clsMainControl.bSetParaResultSuccess)
                                         {
                                             LogHelper.WriteDataLog("功率线性校准步骤" + iStepPowerCal + ">>写入功率修正值失败");
