@@ -200,32 +200,36 @@ namespace UI
             }
         }
 
+        private readonly object powerCalStepLock = new object();
         private void btnStop_Click(object sender, EventArgs e)
         {
             // The worker is stopped before the off command is sent, so it doesn't send a new set
             // or on message after the laser has been turned off here. The stop is reported through
             // the same complete flag and message path as a failure.
-            bAutoRun = false;
+            lock (powerCalStepLock)
+            {
+                bAutoRun = false;
 
-            bPowerCalComplete = true;
-            bPowerCalSuccess = false;
-            sPowerCalAlarmMsg = "已手动结束校准";
+                bPowerCalComplete = true;
+                bPowerCalSuccess = false;
+                sPowerCalAlarmMsg = "已手动结束校准";
 
-            clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RESULT_DEFAULT;
-            clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.OFF;
-            DLL.UDPHelper.Send(UIHelper.GetShortMsgByts(Model.SHORT_MSG_TYPE.OFF));
-            UIHelper.CheckShortMsgResult(0,false);
+                clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RESULT_DEFAULT;
+                clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.OFF;
+                DLL.UDPHelper.Send(UIHelper.GetShortMsgByts(Model.SHORT_MSG_TYPE.OFF));
+                UIHelper.CheckShortMsgResult(0,false);
 
-            iStepPowerCal = 0;
-            iCalPowerIndex = 0;
-            dPowerCorrectionCurrentPAValue = 0;
-
+                iStepPowerCal = 0;
+                iCalPowerIndex = 0;
+                dPowerCorrectionCurrentPAValue = 0;
+            }
         }
 
         public void PowerCalWorkThread()
         {
             while (true)
             {
+                lock (powerCalStepLock)
                 if (bAutoRun)
                 {
                     switch (iStepPowerCal)
@@ -567,6 +571,7 @@ namespace UI
                             else
                             {
                                 iCalPowerIndex += 1;
+                                iPowerSteadyCount = 0;
                                 // The index is raised first and then used, so it reaches 10 and
                                 // setPowerParaArray needs at least 11 entries. Each level starts
                                 // its corrections from that array's value, not from the previous
