@@ -162,6 +162,8 @@ namespace LCM4100
             bCommState = false;
             try
             {
+                // The old client is closed, so the receive loop blocked on it goes on with the new one.
+                udpClient?.Close();
                 udpClient = new UdpClient(sLaserIP, iLaserPort);
             }
             catch
@@ -192,9 +194,13 @@ namespace LCM4100
                     SendDataByClient(byts);
             };
 
-            udpRecThread = new Thread(new ThreadStart(UdpRecWorkThread));
-            udpRecThread.IsBackground = true;
-            udpRecThread.Start();
+            // Only one receive loop runs; it reads from the current client.
+            if (udpRecThread == null || !udpRecThread.IsAlive)
+            {
+                udpRecThread = new Thread(new ThreadStart(UdpRecWorkThread));
+                udpRecThread.IsBackground = true;
+                udpRecThread.Start();
+            }
             ReadInfo();
         }
 

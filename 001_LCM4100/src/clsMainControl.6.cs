@@ -720,6 +720,9 @@ namespace LCM4100
         /// </summary>
         public static void ReadInfo()
         {
+            // A thread still waiting for the link does the round; InitComm calls this on every retry.
+            if (readInfoThread != null && readInfoThread.IsAlive)
+                return;
             readInfoThread = new Thread(new ThreadStart(ReadInfoWorkThread));
             readInfoThread.IsBackground = true;
             readInfoThread.Start();
