@@ -209,7 +209,7 @@ namespace LCM4100
             if (lblTitlePowerPercent.Checked == true && tbControlPowerPercent.Focused)
             {
                 float fPercent = 0;
-                if (!float.TryParse(tbControlPowerPercent.Text.Replace(',', '.'), out fPercent)) return;
+                if (!float.TryParse(tbControlPowerPercent.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out fPercent)) return;
                 if (fPercent < 0 || fPercent > 100) return;
                 sliderPower.Value = (int)(fPercent * 10);
                 pPowerPercentValue.Width = (int)(fPercent * pPowerPercentMax.Width / 100);

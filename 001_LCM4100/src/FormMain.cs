@@ -453,9 +453,9 @@ namespace LCM4100
             bool bRate;
             bool bDuty;
             bool bPw;
-            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out rate);
-            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out duty);
-            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pw);
+            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out rate);
+            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out duty);
+            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pw);
             if (bRate && bPw)
             {
                 if (!tbControlDutyCycle.Focused && !tbControlFrequency.Focused)
@@ -478,9 +478,9 @@ namespace LCM4100
             bool bRate;
             bool bDuty;
             bool bPw;
-            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out rate);
-            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out duty);
-            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pw);
+            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out rate);
+            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out duty);
+            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pw);
             // The rate != 0 check keeps the division below from producing Infinity or NaN.
             if (bRate && bDuty && rate != 0)
             {
@@ -503,9 +503,9 @@ namespace LCM4100
             bool bRate;
             bool bDuty;
             bool bPw;
-            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out rate);
-            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out duty);
-            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pw);
+            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out rate);
+            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out duty);
+            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pw);
             if (bRate && bDuty && rate != 0)
             {
                 // Unlike the duty handler, this writes with no focus check. Setting the width text
@@ -691,8 +691,8 @@ namespace LCM4100
         {
             try
             {
-                clsMainControl.SendShortMsgPara.fSlowDownTime = Convert.ToSingle(tbSlowDownTime.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fSlowUpTime = Convert.ToSingle(tbSlowUpTime.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fSlowDownTime = Convert.ToSingle(tbSlowDownTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                clsMainControl.SendShortMsgPara.fSlowUpTime = Convert.ToSingle(tbSlowUpTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
             catch
             {

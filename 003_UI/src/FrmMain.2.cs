@@ -1,5 +1,6 @@
 using DevComponents.DotNetBar;
 using System;
+using System.Globalization;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -444,24 +445,24 @@ namespace UI
 				{
 					// Commas are turned into dots so decimal-comma input still parses. Any parse
 					// failure aborts before anything is sent.
-					clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(this.lblPowerPercentVaule.Text.Replace(',', '.'));
+					clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(this.lblPowerPercentVaule.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
 				}
 				else
 				{
-					clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(this.tbControlPowerPercent.Text.Replace(',', '.'));
+					clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(this.tbControlPowerPercent.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
 				}
 				bool checked2 = this.btnExternalModulation.Checked;
 				if (checked2)
 				{
-					clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(Convert.ToDouble(this.tbInternalControlFrequency.Text.Replace(',', '.')));
-					clsMainControl.SendShortMsgPara.fDutyCycle = (float)Convert.ToDouble(this.tbInternalControlDuty.Text.Replace(',', '.'));
+					clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(Convert.ToDouble(this.tbInternalControlFrequency.Text.Replace(',', '.'), CultureInfo.InvariantCulture));
+					clsMainControl.SendShortMsgPara.fDutyCycle = (float)Convert.ToDouble(this.tbInternalControlDuty.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
 				}
 				else
 				{
 					// Frequency goes straight to ToInt32 on this path, so a decimal value such as
 					// 10.5 is rejected as a format error.
 					clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(this.tbControlFrequency.Text.Replace(',', '.'));
-					clsMainControl.SendShortMsgPara.fDutyCycle = (float)Convert.ToDouble(this.tbControlDutyCycle.Text.Replace(',', '.'));
+					clsMainControl.SendShortMsgPara.fDutyCycle = (float)Convert.ToDouble(this.tbControlDutyCycle.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
 				}
 			}
 			catch
@@ -713,9 +714,9 @@ namespace UI
 			bool isFreqSuccess = false;
 			bool isDutyCycle = false;
 			bool isPulseWidth = false;
-			isFreqSuccess = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out frequency);
-			isDutyCycle = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dutyCycle);
-			isPulseWidth = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pulseWidth);
+			isFreqSuccess = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out frequency);
+			isDutyCycle = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dutyCycle);
+			isPulseWidth = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pulseWidth);
 			bool flag = isFreqSuccess && isDutyCycle && frequency != 0.0;
 			if (flag)
 			{
@@ -741,9 +742,9 @@ namespace UI
 			bool isFreqSuccess = false;
 			bool isDutyCycle = false;
 			bool isPulseWidth = false;
-			isFreqSuccess = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out frequency);
-			isDutyCycle = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dutyCycle);
-			isPulseWidth = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pulseWidth);
+			isFreqSuccess = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out frequency);
+			isDutyCycle = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dutyCycle);
+			isPulseWidth = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pulseWidth);
 			bool flag = isFreqSuccess && isDutyCycle && frequency != 0.0;
 			if (flag)
 			{
@@ -761,9 +762,9 @@ namespace UI
 			bool isFreqSuccess = false;
 			bool isDutyCycle = false;
 			bool isPulseWidth = false;
-			isFreqSuccess = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), out frequency);
-			isDutyCycle = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), out dutyCycle);
-			isPulseWidth = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pulseWidth);
+			isFreqSuccess = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out frequency);
+			isDutyCycle = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dutyCycle);
+			isPulseWidth = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pulseWidth);
 			// Frequency is not checked for zero here. With frequency 0 the duty simply comes out
 			// as 0.
 			bool flag = isFreqSuccess && isPulseWidth;
@@ -812,7 +813,7 @@ namespace UI
 				{
 					float powerValue = 0f;
 					float percen = 0f;
-					bool flag = !float.TryParse(this.tbControlPowerValue.Text.Replace(',', '.'), out powerValue);
+					bool flag = !float.TryParse(this.tbControlPowerValue.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out powerValue);
 					if (!flag)
 					{
 						bool flag2 = (double)powerValue < 0.0 || powerValue > (float)clsMainControl.iMaxPower;
@@ -842,7 +843,7 @@ namespace UI
 				if (focused)
 				{
 					float powerPercentValue = 0f;
-					bool flag = !float.TryParse(this.tbControlPowerPercent.Text.Replace(',', '.'), out powerPercentValue);
+					bool flag = !float.TryParse(this.tbControlPowerPercent.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out powerPercentValue);
 					if (!flag)
 					{
 						bool flag2 = (double)powerPercentValue < 0.0 || powerPercentValue > 100f;

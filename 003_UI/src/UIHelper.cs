@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
@@ -190,7 +191,7 @@ namespace UI
                     break;
                 case (int)DATATYPE.Float32:
                     float floatValue = 0;
-                    if (!float.TryParse(tb.Text.Replace(',', '.'), out floatValue))
+                    if (!float.TryParse(tb.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out floatValue))
                     {
                         tb.ForeColor = Color.Red;
                         clsMainControl.bSetParaCondition = false;
