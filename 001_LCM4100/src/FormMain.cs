@@ -2,6 +2,7 @@ using DevComponents.DotNetBar;
 using DLL;
 using System.Windows.Forms;
 using System;
+using System.Globalization;
 using System.Drawing;
 using UI;
 
@@ -418,16 +419,16 @@ namespace LCM4100
                     // When the AD module is on, power comes from the label value instead of the
                     // editable box. Commas become dots so decimal input parses the same way
                     // whatever the list separator is.
-                    clsMainControl.SendShortMsgPara.fCurrent = Convert.ToSingle(lblPowerPercentVaule.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = Convert.ToSingle(lblPowerPercentVaule.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 }
                 else
                 {
-                    clsMainControl.SendShortMsgPara.fCurrent = Convert.ToSingle(tbControlPowerPercent.Text.Replace(',', '.'));
+                    clsMainControl.SendShortMsgPara.fCurrent = Convert.ToSingle(tbControlPowerPercent.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 }
                 // Frequency must be a whole number. A value such as "10.5" throws here and is
                 // reported as an invalid parameter.
                 clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(tbControlFrequency.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fPulseWidth = Convert.ToSingle(tbControlPulseWidth.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fPulseWidth = Convert.ToSingle(tbControlPulseWidth.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
                 clsMainControl.SendShortMsgPara.bSaveEmissionPara = cbxSaveEmissionPara.Checked;
             }
             catch
@@ -452,9 +453,9 @@ namespace LCM4100
             bool bRate;
             bool bDuty;
             bool bPw;
-            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out rate);
-            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out duty);
-            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pw);
+            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out rate);
+            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out duty);
+            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pw);
             if (bRate && bPw)
             {
                 if (!tbControlDutyCycle.Focused && !tbControlFrequency.Focused)
@@ -477,9 +478,9 @@ namespace LCM4100
             bool bRate;
             bool bDuty;
             bool bPw;
-            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out rate);
-            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out duty);
-            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pw);
+            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out rate);
+            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out duty);
+            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pw);
             // The rate != 0 check keeps the division below from producing Infinity or NaN.
             if (bRate && bDuty && rate != 0)
             {
@@ -502,9 +503,9 @@ namespace LCM4100
             bool bRate;
             bool bDuty;
             bool bPw;
-            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), out rate);
-            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), out duty);
-            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), out pw);
+            bRate = double.TryParse(tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out rate);
+            bDuty = double.TryParse(tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out duty);
+            bPw = double.TryParse(tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pw);
             if (bRate && bDuty && rate != 0)
             {
                 // Unlike the duty handler, this writes with no focus check. Setting the width text
@@ -690,8 +691,8 @@ namespace LCM4100
         {
             try
             {
-                clsMainControl.SendShortMsgPara.fSlowDownTime = Convert.ToSingle(tbSlowDownTime.Text.Replace(',', '.'));
-                clsMainControl.SendShortMsgPara.fSlowUpTime = Convert.ToSingle(tbSlowUpTime.Text.Replace(',', '.'));
+                clsMainControl.SendShortMsgPara.fSlowDownTime = Convert.ToSingle(tbSlowDownTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+                clsMainControl.SendShortMsgPara.fSlowUpTime = Convert.ToSingle(tbSlowUpTime.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             }
             catch
             {
