@@ -54,7 +54,7 @@ namespace FiberLaser.Tests
             Assert.NotEqual(Enumerable.Range(1, 10).Select(k => "OK " + (10 * k).ToString("X8")), table);
 
             // Each level set again: the laser's reading comes to the level within the band the calibration
-            // accepts (CtrMasterModule.5.cs: -0.5 % to +1.5 % of the maximum power).
+            // accepts (CtrMasterModule.PowerCalibration.cs: -0.5 % to +1.5 % of the maximum power).
             try
             {
                 for (int k = 1; k <= 10; k++)
