@@ -14,12 +14,10 @@ namespace UI
 			// lblTitlePowerValue choose whether percent or watts is editable, and exactly one of
 			// the two input paths is active. DisplyMyBtn disables both inputs when the AD module
 			// is on.
-			bool flag = !this.btnADModule.Checked;
-			if (flag)
+			if (!this.btnADModule.Checked)
 			{
 				this.sliderPower.Enabled = true;
-				bool @checked = this.lblTitlePowerPercent.Checked;
-				if (@checked)
+				if (this.lblTitlePowerPercent.Checked)
 				{
 					this.pPowerPercent.Enabled = true;
 					this.tbControlPowerPercent.Enabled = true;
@@ -27,8 +25,7 @@ namespace UI
 				}
 				else
 				{
-					bool checked2 = this.lblTitlePowerValue.Checked;
-					if (checked2)
+					if (this.lblTitlePowerValue.Checked)
 					{
 						this.pPowerPercent.Enabled = false;
 						this.tbControlPowerPercent.Enabled = false;
@@ -77,8 +74,7 @@ namespace UI
 				this.tbMcuVersion.Visible = false;
 				this.tbCpldVersion.Visible = false;
 				this.btnSetPowerPara.Visible = true;
-				bool flag2 = !emergency_Stop;
-				if (flag2)
+				if (!emergency_Stop)
 				{
 					this.btnClearAlarm.Enabled = true;
 				}
@@ -98,8 +94,7 @@ namespace UI
 				this.tbMcuVersion.Visible = true;
 				this.tbCpldVersion.Visible = true;
 				this.btnSetPowerPara.Visible = true;
-				bool flag3 = !emergency_Stop;
-				if (flag3)
+				if (!emergency_Stop)
 				{
 					this.btnClearAlarm.Enabled = true;
 				}
@@ -111,8 +106,7 @@ namespace UI
 				this.btnExternalModulation.Enabled = true;
 				// The ACDC and DCDC tabs follow configuration flags in SERVICE and MONITOR.
 				// LOADING always shows them.
-				bool isDisplyACDC = clsMainControl.isDisplyACDC;
-				if (isDisplyACDC)
+				if (clsMainControl.isDisplyACDC)
 				{
 					this.tabItemACDC.Visible = true;
 				}
@@ -120,8 +114,7 @@ namespace UI
 				{
 					this.tabItemACDC.Visible = false;
 				}
-				bool isDisplyDCDC = clsMainControl.isDisplyDCDC;
-				if (isDisplyDCDC)
+				if (clsMainControl.isDisplyDCDC)
 				{
 					this.tabItemDCDC.Visible = true;
 				}
@@ -139,8 +132,7 @@ namespace UI
 				this.tbMcuVersion.Visible = true;
 				this.tbCpldVersion.Visible = true;
 				this.btnSetPowerPara.Visible = true;
-				bool flag4 = !emergency_Stop;
-				if (flag4)
+				if (!emergency_Stop)
 				{
 					this.btnClearAlarm.Enabled = true;
 				}
@@ -150,8 +142,7 @@ namespace UI
 				this.btnExternalControlEmission.Enabled = true;
 				this.btnGate.Enabled = true;
 				this.btnExternalModulation.Enabled = true;
-				bool isDisplyACDC2 = clsMainControl.isDisplyACDC;
-				if (isDisplyACDC2)
+				if (clsMainControl.isDisplyACDC)
 				{
 					this.tabItemACDC.Visible = true;
 				}
@@ -159,8 +150,7 @@ namespace UI
 				{
 					this.tabItemACDC.Visible = false;
 				}
-				bool isDisplyDCDC2 = clsMainControl.isDisplyDCDC;
-				if (isDisplyDCDC2)
+				if (clsMainControl.isDisplyDCDC)
 				{
 					this.tabItemDCDC.Visible = true;
 				}
@@ -181,8 +171,7 @@ namespace UI
 				this.tbMcuVersion.Visible = true;
 				this.tbCpldVersion.Visible = true;
 				this.btnSetPowerPara.Visible = true;
-				bool flag5 = !emergency_Stop;
-				if (flag5)
+				if (!emergency_Stop)
 				{
 					this.btnClearAlarm.Enabled = true;
 				}
@@ -197,19 +186,16 @@ namespace UI
 			// Emission buttons are enabled only when this status bit is set, the mode is not
 			// LOADING, and external emission control is off. In every other case both On and Off
 			// are disabled.
-			bool flag6 = UIHelper.GetBitState(458881, 48, 19, false, true);
-			if (flag6)
+			if (UIHelper.GetBitState(458881, 48, 19, false, true))
 			{
-				bool flag7 = clsMainControl.mode == Model.MODE.LOADING;
-				if (flag7)
+				if (clsMainControl.mode == Model.MODE.LOADING)
 				{
 					this.btnEmissionOn.Enabled = false;
 					this.btnEmissionOff.Enabled = false;
 				}
 				else
 				{
-					bool flag8 = !this.btnExternalControlEmission.Checked;
-					if (flag8)
+					if (!this.btnExternalControlEmission.Checked)
 					{
 						this.btnEmissionOn.Enabled = true;
 						this.btnEmissionOff.Enabled = true;
@@ -229,11 +215,9 @@ namespace UI
 			// This block runs after the switch and overrides the per-mode Enabled settings for
 			// every mode except DEBUG. An emergency stop disables all function buttons, including
 			// Clear Alarm. Otherwise they are all re-enabled.
-			bool flag9 = clsMainControl.mode != Model.MODE.DEBUG;
-			if (flag9)
+			if (clsMainControl.mode != Model.MODE.DEBUG)
 			{
-				bool flag10 = emergency_Stop;
-				if (flag10)
+				if (emergency_Stop)
 				{
 					this.btnAimingBeam.Enabled = false;
 					this.btnExternalControlGuideLaser.Enabled = false;
@@ -262,13 +246,11 @@ namespace UI
 		/// </summary>
 		private void DisplConn()
 		{
-			bool isConnect = CommonThread.isConnect;
-			if (isConnect)
+			if (CommonThread.isConnect)
 			{
 				this.lblConnStateValue.Text = clsMainControl.GetTitleName(Model.TITLE_NAME.CONNECTED);
 				this.lblConnStateValue.ForeColor = System.Drawing.Color.LimeGreen;
-				bool flag = clsMainControl.mode == Model.MODE.LOADING;
-				if (flag)
+				if (clsMainControl.mode == Model.MODE.LOADING)
 				{
 					clsMainControl.mode = Model.MODE.DEBUG;
 				}
@@ -277,8 +259,7 @@ namespace UI
 			{
 				this.lblConnStateValue.Text = clsMainControl.GetTitleName(Model.TITLE_NAME.DIS_CONNECT);
 				this.lblConnStateValue.ForeColor = System.Drawing.Color.Red;
-				bool flag2 = clsMainControl.mode == Model.MODE.MONITOR;
-				if (flag2)
+				if (clsMainControl.mode == Model.MODE.MONITOR)
 				{
 					clsMainControl.mode = Model.MODE.DEBUG;
 				}
@@ -304,12 +285,11 @@ namespace UI
 			this.lblPowerPercentVaule.Text = UIHelper.GetParaValue(134, 48);
 			float flPowerValue = 0f;
 			string strPowerValue = UIHelper.GetParaValue(393239, 48);
-			bool flag = float.TryParse(UIHelper.GetParaValue(393239, 48), out flPowerValue);
-			if (flag)
+			if (float.TryParse(UIHelper.GetParaValue(393239, 48), out flPowerValue))
 			{
 				// The raw power value is divided by 1000 and shown with two decimals. Example:
 				// 12345 shows as 12.35. Text that cannot be parsed shows as 0.
-				this.lblPowerValue.Text = ((double)flPowerValue / 1000.0).ToString("f2");
+				this.lblPowerValue.Text = (flPowerValue / 1000.0).ToString("f2");
 			}
 			else
 			{
@@ -341,8 +321,7 @@ namespace UI
 			// When the AD module is on, manual power entry is locked, and linear correction
 			// becomes available outside DEBUG. When it is off, linear correction is always
 			// disabled.
-			bool flag = !this.btnADModule.Checked;
-			if (flag)
+			if (!this.btnADModule.Checked)
 			{
 				this.btnLinearCorrection.Enabled = false;
 				this.label2.Enabled = false;
@@ -352,8 +331,7 @@ namespace UI
 				this.tbControlPowerPercent.Enabled = false;
 				this.tbControlPowerValue.Enabled = false;
 				this.sliderPower.Enabled = false;
-				bool flag2 = clsMainControl.mode != Model.MODE.DEBUG;
-				if (flag2)
+				if (clsMainControl.mode != Model.MODE.DEBUG)
 				{
 					this.btnLinearCorrection.Enabled = true;
 					this.label2.Enabled = true;
@@ -361,8 +339,7 @@ namespace UI
 			}
 			// External modulation takes frequency, duty and pulse width from outside, so the
 			// manual fields are locked.
-			bool flag3 = this.btnExternalModulation.Checked;
-			if (flag3)
+			if (this.btnExternalModulation.Checked)
 			{
 				this.tbControlPulseWidth.Enabled = false;
 				this.tbControlDutyCycle.Enabled = false;
@@ -412,8 +389,8 @@ namespace UI
 				// The slider takes tenths of a percent, so the read-back percent is scaled by 10.
 				// Example: 45.5 % gives 455.
 				this.sliderPower.Value = (int)(clsMainControl.RecShortMsgPara.fCurrent * 10f);
-				this.pPowerPercentValue.Width = (int)(clsMainControl.RecShortMsgPara.fCurrent * (float)this.pPowerPercentMax.Width / 100f);
-				this.tbControlPowerValue.Text = ((int)(clsMainControl.RecShortMsgPara.fCurrent * (float)clsMainControl.iMaxPower / 100f)).ToString();
+				this.pPowerPercentValue.Width = (int)(clsMainControl.RecShortMsgPara.fCurrent * this.pPowerPercentMax.Width / 100f);
+				this.tbControlPowerValue.Text = ((int)(clsMainControl.RecShortMsgPara.fCurrent * clsMainControl.iMaxPower / 100f)).ToString();
 				clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 				clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.READ_CONTROL_MODE_FREQ;
 				DLL.UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
@@ -440,8 +417,7 @@ namespace UI
 			{
 				// With the AD module on, the power percent is taken from the live reading rather
 				// than the manual box.
-				bool @checked = this.btnADModule.Checked;
-				if (@checked)
+				if (this.btnADModule.Checked)
 				{
 					// Commas are turned into dots so decimal-comma input still parses. Any parse
 					// failure aborts before anything is sent.
@@ -451,8 +427,7 @@ namespace UI
 				{
 					clsMainControl.SendShortMsgPara.fCurrent = (float)Convert.ToDouble(this.tbControlPowerPercent.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
 				}
-				bool checked2 = this.btnExternalModulation.Checked;
-				if (checked2)
+				if (this.btnExternalModulation.Checked)
 				{
 					clsMainControl.SendShortMsgPara.iRate = Convert.ToInt32(Convert.ToDouble(this.tbInternalControlFrequency.Text.Replace(',', '.'), CultureInfo.InvariantCulture));
 					clsMainControl.SendShortMsgPara.fDutyCycle = (float)Convert.ToDouble(this.tbInternalControlDuty.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
@@ -485,8 +460,7 @@ namespace UI
 		/// </summary>
 		private void btnAimingBeam_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.btnAimingBeam.Checked;
-			if (flag)
+			if (!this.btnAimingBeam.Checked)
 			{
 				clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 				clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.ENABLE_AIMING_CMD_SET;
@@ -495,8 +469,7 @@ namespace UI
 			}
 			else
 			{
-				bool @checked = this.btnAimingBeam.Checked;
-				if (@checked)
+				if (this.btnAimingBeam.Checked)
 				{
 					clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 					clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.DISABLE_AIMING_CMD_SET;
@@ -508,8 +481,7 @@ namespace UI
 
 		private void btnExternalControlGuideLaser_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.btnExternalControlGuideLaser.Checked;
-			if (flag)
+			if (!this.btnExternalControlGuideLaser.Checked)
 			{
 				clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 				clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.ENABLE_GUIDE_CTRL_SET;
@@ -518,8 +490,7 @@ namespace UI
 			}
 			else
 			{
-				bool @checked = this.btnExternalControlGuideLaser.Checked;
-				if (@checked)
+				if (this.btnExternalControlGuideLaser.Checked)
 				{
 					clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 					clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.DISABLE_GUIDE_CTRL_SET;
@@ -531,8 +502,7 @@ namespace UI
 
 		private void btnExternalControlEmission_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.btnExternalControlEmission.Checked;
-			if (flag)
+			if (!this.btnExternalControlEmission.Checked)
 			{
 				clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 				clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.ENABLE_EMISSION_SET;
@@ -541,8 +511,7 @@ namespace UI
 			}
 			else
 			{
-				bool @checked = this.btnExternalControlEmission.Checked;
-				if (@checked)
+				if (this.btnExternalControlEmission.Checked)
 				{
 					clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 					clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.DISABLE_EMISSION_SET;
@@ -554,8 +523,7 @@ namespace UI
 
 		private void btnLinearCorrection_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.btnLinearCorrection.Checked;
-			if (flag)
+			if (!this.btnLinearCorrection.Checked)
 			{
 				clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 				clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.ENABLE_ANALOG_MODE_SET;
@@ -573,13 +541,11 @@ namespace UI
 
 		private void btnADModule_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.btnADModule.Checked;
-			if (flag)
+			if (!this.btnADModule.Checked)
 			{
 				// Turning the AD module on resends the current linear-correction state instead of
 				// a dedicated enable command.
-				bool @checked = this.btnLinearCorrection.Checked;
-				if (@checked)
+				if (this.btnLinearCorrection.Checked)
 				{
 					clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 					clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.ENABLE_ANALOG_MODE_SET;
@@ -596,8 +562,7 @@ namespace UI
 			}
 			else
 			{
-				bool checked2 = this.btnADModule.Checked;
-				if (checked2)
+				if (this.btnADModule.Checked)
 				{
 					clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 					clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.DISABLE_AD_MODE_SET;
@@ -609,8 +574,7 @@ namespace UI
 
 		private void btnInternalModulation_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.btnGate.Checked;
-			if (flag)
+			if (!this.btnGate.Checked)
 			{
 				clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 				clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.ENABLE_MODULATION_SET;
@@ -619,8 +583,7 @@ namespace UI
 			}
 			else
 			{
-				bool @checked = this.btnGate.Checked;
-				if (@checked)
+				if (this.btnGate.Checked)
 				{
 					clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 					clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.DISABLE_MODULATION_SET;
@@ -632,8 +595,7 @@ namespace UI
 
 		private void btnExternalModulation_Click(object sender, EventArgs e)
 		{
-			bool flag = !this.btnExternalModulation.Checked;
-			if (flag)
+			if (!this.btnExternalModulation.Checked)
 			{
 				clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 				clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.ENABLE_GATE_SET;
@@ -642,8 +604,7 @@ namespace UI
 			}
 			else
 			{
-				bool @checked = this.btnExternalModulation.Checked;
-				if (@checked)
+				if (this.btnExternalModulation.Checked)
 				{
 					clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 					clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.DISABLE_GATE_SET;
@@ -668,8 +629,7 @@ namespace UI
 		private void btnEmissionOn_Click(object sender, EventArgs e)
 		{
 			// Emission is refused while the MQTT helper reports server (remote) mode.
-			bool flag = DLL.mqttHelpler.IsServer();
-			if (flag)
+			if (DLL.mqttHelpler.IsServer())
 			{
 				MessageBox.Show("远程控制模式，禁止出光!");
 			}
@@ -678,8 +638,7 @@ namespace UI
 				// The modal dialog decides through clsMainControl.bEnableEmission. LASER_ON is
 				// sent only if it is set after the dialog closes.
 				new FrmAlarm().ShowDialog();
-				bool bEnableEmission = clsMainControl.bEnableEmission;
-				if (bEnableEmission)
+				if (clsMainControl.bEnableEmission)
 				{
 					clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 					clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.LASER_ON;
@@ -692,8 +651,7 @@ namespace UI
 		private void btnEmissionOff_Click(object sender, EventArgs e)
 		{
 			// Switching emission off is also refused in remote mode.
-			bool flag = DLL.mqttHelpler.IsServer();
-			if (flag)
+			if (DLL.mqttHelpler.IsServer())
 			{
 				MessageBox.Show("远程控制模式，禁止关光!");
 			}
@@ -717,14 +675,12 @@ namespace UI
 			isFreqSuccess = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out frequency);
 			isDutyCycle = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dutyCycle);
 			isPulseWidth = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pulseWidth);
-			bool flag = isFreqSuccess && isDutyCycle && frequency != 0.0;
-			if (flag)
+			if (isFreqSuccess && isDutyCycle && frequency != 0.0)
 			{
 				// The pulse width is only rewritten while that box lacks focus. Otherwise the
 				// rewrite would set off tbControlPulseWidth_TextChanged, which in turn rewrites
 				// the duty cycle, and the two handlers would overwrite what the user is typing.
-				bool flag2 = !this.tbControlPulseWidth.Focused;
-				if (flag2)
+				if (!this.tbControlPulseWidth.Focused)
 				{
 					// Pulse width = 1000 × duty / (100 × frequency). Example: duty 50 and
 					// frequency 10 give 1000 × 50 / 1000 = 50.00. The formula needs a nonzero
@@ -745,8 +701,7 @@ namespace UI
 			isFreqSuccess = double.TryParse(this.tbControlFrequency.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out frequency);
 			isDutyCycle = double.TryParse(this.tbControlDutyCycle.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out dutyCycle);
 			isPulseWidth = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pulseWidth);
-			bool flag = isFreqSuccess && isDutyCycle && frequency != 0.0;
-			if (flag)
+			if (isFreqSuccess && isDutyCycle && frequency != 0.0)
 			{
 				// There is no focus guard here, unlike the duty handler. Any frequency edit always
 				// recomputes pulse width from the current duty.
@@ -767,14 +722,12 @@ namespace UI
 			isPulseWidth = double.TryParse(this.tbControlPulseWidth.Text.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out pulseWidth);
 			// Frequency is not checked for zero here. With frequency 0 the duty simply comes out
 			// as 0.
-			bool flag = isFreqSuccess && isPulseWidth;
-			if (flag)
+			if (isFreqSuccess && isPulseWidth)
 			{
 				// Duty is only recomputed when the user is not editing duty or frequency. This
 				// stops a loop back into the duty and frequency TextChanged handlers while they
 				// are the source of the change.
-				bool flag2 = !this.tbControlDutyCycle.Focused && !this.tbControlFrequency.Focused;
-				if (flag2)
+				if (!this.tbControlDutyCycle.Focused && !this.tbControlFrequency.Focused)
 				{
 					// Duty = 100 × pulse width × frequency / 1000, the inverse of the pulse-width
 					// formula. Example: pulse width 50 and frequency 10 give 100 × 50 × 10 / 1000
@@ -786,46 +739,41 @@ namespace UI
 
 		private void sliderPower_ValueChanged(object sender, EventArgs e)
 		{
-			bool @checked = this.lblTitlePowerPercent.Checked;
-			if (@checked)
+			if (this.lblTitlePowerPercent.Checked)
 			{
 				float powerPercentValue = 0f;
-				powerPercentValue = (float)this.sliderPower.Value / 10f;
+				powerPercentValue = this.sliderPower.Value / 10f;
 				this.tbControlPowerPercent.Text = powerPercentValue.ToString();
 				// The slider works in tenths of a percent, so 0 to 1000 maps to 0.0 to 100.0 %.
 				// Example: value 455 gives 45.5 %. With a 200 px bar and iMaxPower 1000, that is a
 				// 91 px fill and 455 W.
-				this.pPowerPercentValue.Width = (int)(powerPercentValue * (float)this.pPowerPercentMax.Width / 100f);
-				this.tbControlPowerValue.Text = (powerPercentValue * (float)clsMainControl.iMaxPower / 100f).ToString("f0");
+				this.pPowerPercentValue.Width = (int)(powerPercentValue * this.pPowerPercentMax.Width / 100f);
+				this.tbControlPowerValue.Text = (powerPercentValue * clsMainControl.iMaxPower / 100f).ToString("f0");
 			}
 		}
 
 		private void tbControlPowerValue_TextChanged(object sender, EventArgs e)
 		{
-			bool checked2 = this.lblTitlePowerValue.Checked;
-			if (checked2)
+			if (this.lblTitlePowerValue.Checked)
 			{
 				// Only keystrokes in this box drive the conversion. Programmatic updates from the
 				// slider or the percent box set this text while it is unfocused, and are ignored
 				// so the boxes do not feed each other.
-				bool focused = this.tbControlPowerValue.Focused;
-				if (focused)
+				if (this.tbControlPowerValue.Focused)
 				{
 					float powerValue = 0f;
 					float percen = 0f;
-					bool flag = !float.TryParse(this.tbControlPowerValue.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out powerValue);
-					if (!flag)
+					if (float.TryParse(this.tbControlPowerValue.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out powerValue))
 					{
-						bool flag2 = (double)powerValue < 0.0 || powerValue > (float)clsMainControl.iMaxPower;
-						if (!flag2)
+						if (!(powerValue < 0 || powerValue > clsMainControl.iMaxPower))
 						{
 							// Percent = watts × 100 / iMaxPower. Example: 250 W of 1000 W gives
 							// 25.0 %, slider 250. The range check above keeps the value within
 							// 0..iMaxPower, so the slider stays within 0..1000.
-							percen = powerValue * 100f / (float)clsMainControl.iMaxPower;
+							percen = powerValue * 100f / clsMainControl.iMaxPower;
 							this.tbControlPowerPercent.Text = percen.ToString("f1");
 							this.sliderPower.Value = (int)(percen * 10f);
-							this.pPowerPercentValue.Width = (int)(percen * (float)this.pPowerPercentMax.Width / 100f);
+							this.pPowerPercentValue.Width = (int)(percen * this.pPowerPercentMax.Width / 100f);
 						}
 					}
 				}
@@ -834,26 +782,22 @@ namespace UI
 
 		private void tbControlPowerPercent_TextChanged(object sender, EventArgs e)
 		{
-			bool @checked = this.lblTitlePowerPercent.Checked;
-			if (@checked)
+			if (this.lblTitlePowerPercent.Checked)
 			{
 				// The focus guard keeps the slider and read-back writes from re-entering this
 				// handler.
-				bool focused = this.tbControlPowerPercent.Focused;
-				if (focused)
+				if (this.tbControlPowerPercent.Focused)
 				{
 					float powerPercentValue = 0f;
-					bool flag = !float.TryParse(this.tbControlPowerPercent.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out powerPercentValue);
-					if (!flag)
+					if (float.TryParse(this.tbControlPowerPercent.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out powerPercentValue))
 					{
-						bool flag2 = (double)powerPercentValue < 0.0 || powerPercentValue > 100f;
-						if (!flag2)
+						if (!(powerPercentValue < 0 || powerPercentValue > 100f))
 						{
 							this.sliderPower.Value = (int)(powerPercentValue * 10f);
-							this.pPowerPercentValue.Width = (int)(powerPercentValue * (float)this.pPowerPercentMax.Width / 100f);
+							this.pPowerPercentValue.Width = (int)(powerPercentValue * this.pPowerPercentMax.Width / 100f);
 							// Watts are truncated to a whole number. Example: 33.3 % of 1000 W
 							// gives 333.
-							this.tbControlPowerValue.Text = ((int)(powerPercentValue * (float)clsMainControl.iMaxPower / 100f)).ToString();
+							this.tbControlPowerValue.Text = ((int)(powerPercentValue * clsMainControl.iMaxPower / 100f)).ToString();
 						}
 					}
 				}
