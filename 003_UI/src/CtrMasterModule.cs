@@ -143,7 +143,7 @@ namespace UI
                     txtBIASLaserAlarm.Text = UIHelper.GetParaValue(393229, 48);
                     txtBIASLaserPowerAlarm.Text = UIHelper.GetParaValue(393230, 48);
                     txtThresholdCurrent.Text = UIHelper.GetParaValue(4, 48);
-                    tbLaserPower.Text = UIHelper.GetParaValue(262166, 48);
+                    tbLaserPower.Text = UIHelper.GetParaValue((int)Model.ePara.LaserPower, 48);
 
                     tbDewLimit.Text = UIHelper.GetParaValue(393331, 48);
                     txtTempStyle.Text = UIHelper.GetParaValue(50, 48);

@@ -36,7 +36,7 @@ namespace UI
 			this.lblLaserIPValue.Text = CommonThread.IP;
 			// The emergency-stop state is read once here. It gates btnClearAlarm in each mode
 			// branch and every function button in the block after the switch.
-			bool emergency_Stop = !UIHelper.GetBitState(458881, 48, 11, false, true);
+			bool emergency_Stop = !UIHelper.GetBitState((int)Model.eDiagnosticRegister.Warning, 48, 11, false, true);
 			Model.MODE mode = clsMainControl.mode;
 			switch (mode)
 			{
@@ -186,7 +186,7 @@ namespace UI
 			// Emission buttons are enabled only when this status bit is set, the mode is not
 			// LOADING, and external emission control is off. In every other case both On and Off
 			// are disabled.
-			if (UIHelper.GetBitState(458881, 48, 19, false, true))
+			if (UIHelper.GetBitState((int)Model.eDiagnosticRegister.Warning, 48, 19, false, true))
 			{
 				if (clsMainControl.mode == Model.MODE.LOADING)
 				{
@@ -280,12 +280,12 @@ namespace UI
 		{
 			// iMaxPower is cached here. The power conversions in the slider and textbox handlers
 			// divide by it.
-			clsMainControl.iMaxPower = UIHelper.GetNumParaValue(262166, 48);
+			clsMainControl.iMaxPower = UIHelper.GetNumParaValue((int)Model.ePara.LaserPower, 48);
 			this.lblMaxPowerValue.Text = clsMainControl.iMaxPower.ToString() + "W";
 			this.lblPowerPercentVaule.Text = UIHelper.GetParaValue(134, 48);
 			float flPowerValue = 0f;
-			string strPowerValue = UIHelper.GetParaValue(393239, 48);
-			if (float.TryParse(UIHelper.GetParaValue(393239, 48), out flPowerValue))
+			string strPowerValue = UIHelper.GetParaValue((int)Model.ePara.PulseModePowerLevel, 48);
+			if (float.TryParse(UIHelper.GetParaValue((int)Model.ePara.PulseModePowerLevel, 48), out flPowerValue))
 			{
 				// The raw power value is divided by 1000 and shown with two decimals. Example:
 				// 12345 shows as 12.35. Text that cannot be parsed shows as 0.
@@ -310,14 +310,14 @@ namespace UI
 
 		private void DisplyMyBtn()
 		{
-			UIHelper.SetMyBtnState(this.btnLinearCorrection, 48, 458881, 5);
-			UIHelper.SetMyBtnState(this.btnAimingBeam, 48, 458881, 8);
-			UIHelper.SetMyBtnState(this.btnExternalControlGuideLaser, 48, 458881, 27);
-			UIHelper.SetMyBtnState(this.btnADModule, 48, 458881, 4);
-			UIHelper.SetMyBtnState(this.btnGate, 48, 458881, 16);
-			UIHelper.SetMyBtnState(this.btnExternalControlEmission, 48, 458881, 18);
-			UIHelper.SetMyBtnState(this.btnExternalModulation, 48, 458881, 12);
-			UIHelper.SetMyBtnState(this.myBtnECO, 48, 458881, 26);
+			UIHelper.SetMyBtnState(this.btnLinearCorrection, 48, (int)Model.eDiagnosticRegister.Warning, 5);
+			UIHelper.SetMyBtnState(this.btnAimingBeam, 48, (int)Model.eDiagnosticRegister.Warning, 8);
+			UIHelper.SetMyBtnState(this.btnExternalControlGuideLaser, 48, (int)Model.eDiagnosticRegister.Warning, 27);
+			UIHelper.SetMyBtnState(this.btnADModule, 48, (int)Model.eDiagnosticRegister.Warning, 4);
+			UIHelper.SetMyBtnState(this.btnGate, 48, (int)Model.eDiagnosticRegister.Warning, 16);
+			UIHelper.SetMyBtnState(this.btnExternalControlEmission, 48, (int)Model.eDiagnosticRegister.Warning, 18);
+			UIHelper.SetMyBtnState(this.btnExternalModulation, 48, (int)Model.eDiagnosticRegister.Warning, 12);
+			UIHelper.SetMyBtnState(this.myBtnECO, 48, (int)Model.eDiagnosticRegister.Warning, 26);
 			// When the AD module is on, manual power entry is locked, and linear correction
 			// becomes available outside DEBUG. When it is off, linear correction is always
 			// disabled.
@@ -359,17 +359,17 @@ namespace UI
 		/// </summary>
 		private void DisplyPB()
 		{
-			UIHelper.SetPicBoxState(this.pbPower, 48, 458881, 9, System.Drawing.Color.Gray, System.Drawing.Color.Green);
-			UIHelper.SetPicBoxState(this.pbReady, 48, 458881, 19, System.Drawing.Color.Gray, System.Drawing.Color.Green);
-			UIHelper.SetPicBoxState(this.pbAlarm, 48, 458881, 7, System.Drawing.Color.Gray, System.Drawing.Color.Yellow);
-			UIHelper.SetPicBoxState(this.pbEmissionOn, 48, 458881, 21, System.Drawing.Color.Gray, System.Drawing.Color.Red);
-			UIHelper.SetPicBoxState(this.pbEmergencyStop, 48, 458881, 11, System.Drawing.Color.Red, System.Drawing.Color.Green);
-			UIHelper.SetPicBoxState(this.pbInterlock1, 48, 458880, 16, System.Drawing.Color.Gray, System.Drawing.Color.Green);
-			UIHelper.SetPicBoxState(this.pbInterlock2, 48, 458880, 17, System.Drawing.Color.Gray, System.Drawing.Color.Green);
-			UIHelper.SetPicBoxState(this.pbInterlockLogic, 48, 458880, 18, System.Drawing.Color.Green, System.Drawing.Color.Red);
-			UIHelper.SetPicBoxState(this.pbLaserEnable, 48, 458881, 2, System.Drawing.Color.Gray, System.Drawing.Color.Green);
-			UIHelper.SetPicBoxState(this.pbMainPower, 48, 458881, 9, System.Drawing.Color.Gray, System.Drawing.Color.Green);
-			UIHelper.SetPicBoxState(this.pbOutputInterlock, 48, 458880, 21, System.Drawing.Color.Gray, System.Drawing.Color.Green);
+			UIHelper.SetPicBoxState(this.pbPower, 48, (int)Model.eDiagnosticRegister.Warning, 9, System.Drawing.Color.Gray, System.Drawing.Color.Green);
+			UIHelper.SetPicBoxState(this.pbReady, 48, (int)Model.eDiagnosticRegister.Warning, 19, System.Drawing.Color.Gray, System.Drawing.Color.Green);
+			UIHelper.SetPicBoxState(this.pbAlarm, 48, (int)Model.eDiagnosticRegister.Warning, 7, System.Drawing.Color.Gray, System.Drawing.Color.Yellow);
+			UIHelper.SetPicBoxState(this.pbEmissionOn, 48, (int)Model.eDiagnosticRegister.Warning, 21, System.Drawing.Color.Gray, System.Drawing.Color.Red);
+			UIHelper.SetPicBoxState(this.pbEmergencyStop, 48, (int)Model.eDiagnosticRegister.Warning, 11, System.Drawing.Color.Red, System.Drawing.Color.Green);
+			UIHelper.SetPicBoxState(this.pbInterlock1, 48, (int)Model.eDiagnosticRegister.Alarm, 16, System.Drawing.Color.Gray, System.Drawing.Color.Green);
+			UIHelper.SetPicBoxState(this.pbInterlock2, 48, (int)Model.eDiagnosticRegister.Alarm, 17, System.Drawing.Color.Gray, System.Drawing.Color.Green);
+			UIHelper.SetPicBoxState(this.pbInterlockLogic, 48, (int)Model.eDiagnosticRegister.Alarm, 18, System.Drawing.Color.Green, System.Drawing.Color.Red);
+			UIHelper.SetPicBoxState(this.pbLaserEnable, 48, (int)Model.eDiagnosticRegister.Warning, 2, System.Drawing.Color.Gray, System.Drawing.Color.Green);
+			UIHelper.SetPicBoxState(this.pbMainPower, 48, (int)Model.eDiagnosticRegister.Warning, 9, System.Drawing.Color.Gray, System.Drawing.Color.Green);
+			UIHelper.SetPicBoxState(this.pbOutputInterlock, 48, (int)Model.eDiagnosticRegister.Alarm, 21, System.Drawing.Color.Gray, System.Drawing.Color.Green);
 		}
 
 		private void btnReadPowerPara_Click(object sender, EventArgs e)

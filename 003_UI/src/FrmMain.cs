@@ -492,8 +492,8 @@ namespace UI
         {
             observerable.IsShowCoolWater = UIHelper.GetBitState(458885, 48, 5, false, true);
             observerable.IsShowAntifreeze = UIHelper.GetBitState(458885, 48, 6, false, true);
-            observerable.IsShowWaterAlert = UIHelper.GetBitState(458880, 48, 2, false, true);
-            observerable.IsShowWaterAlarm = UIHelper.GetBitState(458880, 48, 3, false, true);
+            observerable.IsShowWaterAlert = UIHelper.GetBitState((int)Model.eDiagnosticRegister.Alarm, 48, 2, false, true);
+            observerable.IsShowWaterAlarm = UIHelper.GetBitState((int)Model.eDiagnosticRegister.Alarm, 48, 3, false, true);
         }
 
         private void DisplyType()
@@ -568,7 +568,7 @@ namespace UI
         }
         private void DisplyEmission()
         {
-            UIHelper.SetPanelState(pEmission, 458881, 48, 21, Color.LimeGreen, Color.Red);
+            UIHelper.SetPanelState(pEmission, (int)Model.eDiagnosticRegister.Warning, 48, 21, Color.LimeGreen, Color.Red);
             lblTitleEmission.Text = clsMainControl.GetTitleName(Model.TITLE_NAME.EMISSION);
 
         }
