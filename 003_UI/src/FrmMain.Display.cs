@@ -382,8 +382,7 @@ namespace UI
 			clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 			clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.READ_CONTROL_MODE_POWER;
 			DLL.UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
-			bool flag = UIHelper.CheckShortMsgResult(0, false);
-			if (flag)
+			if (UIHelper.CheckShortMsgResult(0, false))
 			{
 				this.tbControlPowerPercent.Text = clsMainControl.RecShortMsgPara.fCurrent.ToString();
 				// The slider takes tenths of a percent, so the read-back percent is scaled by 10.
@@ -394,15 +393,13 @@ namespace UI
 				clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 				clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.READ_CONTROL_MODE_FREQ;
 				DLL.UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
-				flag = UIHelper.CheckShortMsgResult(0, false);
-				if (flag)
+				if (UIHelper.CheckShortMsgResult(0, false))
 				{
 					this.tbControlFrequency.Text = clsMainControl.RecShortMsgPara.iRate.ToString();
 					clsMainControl.ShortMsgRecResult = Model.SHORT_MSG_REC_RESULT.RECEIVE_AWAIT;
 					clsMainControl.ShortMsgType = Model.SHORT_MSG_TYPE.READ_CONTROL_MODE_PULSE_WIDTH;
 					DLL.UDPHelper.Send(UIHelper.GetShortMsgByts(clsMainControl.ShortMsgType));
-					flag = UIHelper.CheckShortMsgResult(0, false);
-					if (flag)
+					if (UIHelper.CheckShortMsgResult(0, false))
 					{
 						this.tbControlPulseWidth.Text = clsMainControl.RecShortMsgPara.fPulseWidth.ToString();
 						MessageBox.Show(clsMainControl.GetTitleName(Model.TITLE_NAME.READ_POWER_SUCCESS));
