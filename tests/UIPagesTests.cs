@@ -43,6 +43,20 @@ namespace FiberLaser.Tests
             clsMainControl.mode = mode;
         }
 
+        /// <summary>Runs act on the UI thread and returns the texts of the message boxes it showed.</summary>
+        private List<string> Shown(Action act)
+        {
+            return (List<string>)ui.Form.Invoke(new Func<List<string>>(() =>
+            {
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    act();
+                    Dialogs.Pump(300);
+                    return dialogs.Texts;
+                }
+            }));
+        }
+
         private void LeaveMasterTab()
         {
             clsMainControl.mode = MODE.DEBUG;
@@ -118,18 +132,13 @@ namespace FiberLaser.Tests
             {
                 OpenMasterTab(MODE.厂家模式, "tabItem_SystemPara");
                 Assert.True(Dialogs.Until(() => Find<GroupBox>("gbLaserUseTime").Visible));
-                Func<string[], List<string>> set = values => (List<string>)ui.Form.Invoke(new Func<List<string>>(() =>
+                Func<string[], List<string>> set = values => Shown(() =>
                 {
                     string[] boxes = { "tbPowerOnHours", "tbPowerOnMinutes", "tbPowerOnSeconds", "tbEmissionOnHours", "tbEmissionOnMinutes", "tbEmissionOnSeconds" };
                     for (int i = 0; i < boxes.Length; i++)
                         Dialogs.Find<TextBox>(ui.Form, boxes[i]).Text = values[i];
-                    using (Dialogs dialogs = new Dialogs())
-                    {
-                        Dialogs.Find<Button>(ui.Form, "btnSetLaserUseTime").PerformClick();
-                        Dialogs.Pump(300);
-                        return dialogs.Texts;
-                    }
-                }));
+                    Dialogs.Find<Button>(ui.Form, "btnSetLaserUseTime").PerformClick();
+                });
                 Assert.Equal(new[] { clsMainControl.GetTitleName(TITLE_NAME.TITLE_NAME177) }, set(new[] { "12", "34", "56", "1", "2", "3" }));
                 Assert.Equal("OK 0000B0F0", Control("get " + Ip + " 0430009C"));     // 12:34:56
                 Assert.Equal("OK 00000E8B", Control("get " + Ip + " 0430009D"));     // 1:02:03
@@ -151,16 +160,8 @@ namespace FiberLaser.Tests
             {
                 OpenMasterTab(MODE.厂家模式, "tabItem_SystemPara");
                 Assert.True(Dialogs.Until(() => Find<GroupBox>("gbLaserModel").Visible && !Find<TextBox>("tbMachineCode").Visible));
-                List<string> texts = (List<string>)ui.Form.Invoke(new Func<List<string>>(() =>
-                {
-                    using (Dialogs dialogs = new Dialogs())
-                    {
-                        Dialogs.Find<Button>(ui.Form, "btnReadLaserModel").PerformClick();
-                        Dialogs.Pump(300);
-                        return dialogs.Texts;
-                    }
-                }));
-                Assert.Equal(new[] { clsMainControl.GetTitleName(TITLE_NAME.查询成功) }, texts);
+                Assert.Equal(new[] { clsMainControl.GetTitleName(TITLE_NAME.查询成功) },
+                    Shown(() => Dialogs.Find<Button>(ui.Form, "btnReadLaserModel").PerformClick()));
                 Assert.Equal("MP4000", ui.Text("tbLaserModel"));
             }
             finally
@@ -280,15 +281,7 @@ namespace FiberLaser.Tests
             for (int i = 0; i < 2; i++)
             {
                 CheckBox box = Find<CheckBox>("cbIsAuto");
-                List<string> texts = (List<string>)ui.Form.Invoke(new Func<List<string>>(() =>
-                {
-                    using (Dialogs dialogs = new Dialogs())
-                    {
-                        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
-                        Dialogs.Pump(300);
-                        return dialogs.Texts;
-                    }
-                }));
+                List<string> texts = Shown(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty }));
                 bool on = (bool)ui.Form.Invoke(new Func<bool>(() => box.Checked));
                 Assert.Equal(new[] { on ? "已开启开机自启" : "已关闭开机自启" }, texts);
                 using (RegistryKey key = Registry.CurrentUser.OpenSubKey(run))
