@@ -22,7 +22,7 @@ namespace UI
         Thread SendThread;
 
         // 线程
-        Thread ReceiveThread;
+        static Thread ReceiveThread;
 
         // 线程
         Thread AnalyseThread;
@@ -296,7 +296,8 @@ namespace UI
                 return;
             }
             #region 接收线程
-            // Only one receive loop runs; later calls reuse it, and it reads from the current client.
+            // Only one receive loop runs in the program (the field is static, so the laser choice's own
+            // CommonThread reuses it too); it reads from the current client.
             ReceiveThread = new Thread(new ThreadStart(delegate
             {
                 while (true)
